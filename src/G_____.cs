@@ -22,6 +22,36 @@ namespace evvator
             public int rows_id;
         }
 
+        /// <summary>
+        /// Values of modbus_Down_Flag that backgroundWorker1 dispatches on.
+        /// </summary>
+        public enum modbus_Down_list
+        {
+            参数批量写入 = 1,
+            写入单个16位数据 = 16,
+            写入单个32位数据 = 32,
+            canopen_obj_301 = 301,
+            canopen_obj_402 = 402,
+        }
+        /// <summary>
+        /// userState codes that backgroundWorker1 reports to ProgressChanged.
+        /// </summary>
+        public enum 自定义_e
+        {
+            驱动器参数下载反馈 = 3,
+            驱动器参数下载是否下载成功反馈 = 4,
+            驱动器参数下载成功反馈 = 200,
+            canopen_obj_301_feedback = 301,
+            canopen_obj_402_feedback = 402,
+        }
+        /// <summary>
+        /// H02_00 control modes; 8 is the CANopen bus mode.
+        /// </summary>
+        public enum modbus_ctrl_switch_list
+        {
+            切换到总线模式_ = 8,
+        }
+
         /* static */
         public static Version_info version_info = new Version_info();
         public static List<ParmName_Priority_RowsId_Stu> ParmName_Priority_RowsId = new List<ParmName_Priority_RowsId_Stu>();
