@@ -745,9 +745,9 @@ namespace evvator
             if (tempRowsId != 0) { Form主窗体.F.Dgv_301C表.Rows[tempRowsId].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value = ""; }
             tempRowsId = O_Fun.get_301_id("1010-03h");
             if (tempRowsId != 0) { Form主窗体.F.Dgv_301C表.Rows[tempRowsId].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value = ""; }
-            tempRowsId = O_Fun.get_301_id("1011-03h");
+            tempRowsId = O_Fun.get_301_id("1011-01h");
             if (tempRowsId != 0) { Form主窗体.F.Dgv_301C表.Rows[tempRowsId].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value = ""; }
-            tempRowsId = O_Fun.get_301_id("1011-03h");
+            tempRowsId = O_Fun.get_301_id("1011-02h");
             if (tempRowsId != 0) { Form主窗体.F.Dgv_301C表.Rows[tempRowsId].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value = ""; }
             tempRowsId = O_Fun.get_301_id("1011-03h");
             if (tempRowsId != 0) { Form主窗体.F.Dgv_301C表.Rows[tempRowsId].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value = ""; }

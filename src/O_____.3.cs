@@ -596,7 +596,7 @@ namespace evvator
                         break;
                     case 1:
                         show_to_param_dgv_tabel.Rows[j]["修改方式"] = "仅显示";
-                        show_to_param_dgv_tabel.Rows[j]["ModifiedMethod"] = "READ_ONLY";
+                        show_to_param_dgv_tabel.Rows[j]["ModifiedMethod"] = "ReadOnly";
                         break;
                     case 2:
                         show_to_param_dgv_tabel.Rows[j]["修改方式"] = "使能断开";
@@ -1435,7 +1435,7 @@ namespace evvator
                 {
                     G_全局变量.is_only_view_ethercat_obj = true;
                 }
-                if (par_name == "H0D_30")
+                if (par_name == "H32_03")
                 {
                     G_全局变量.is_access_H32_03 = true;
                 }

@@ -1,0 +1,98 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace evvator.Tests
+{
+    /// <summary>
+    /// The program, started once for the whole run as a user starts it: the language window on its own
+    /// UI thread, 确认, then the main window. Tests act on the UI thread through Do.
+    /// </summary>
+    public sealed class App
+    {
+        static App started;
+        Form语言选择 language;
+
+        public static App Started
+        {
+            get { lock (typeof(App)) return started ?? (started = new App()); }
+        }
+
+        App()
+        {
+            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(App).Assembly.Location);
+            var shown = new ManualResetEvent(false);
+            var ui = new Thread(() =>
+            {
+                Application.EnableVisualStyles();
+                language = new Form语言选择();
+                language.Shown += (s, e) => shown.Set();
+                Application.Run(language);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            if (!shown.WaitOne(60000)) throw new TimeoutException("language window");
+            Do(() => Click(language, "button语言确认"));
+            if (!WaitFor(() => Form主窗体.F != null && Form主窗体.F.Visible, 60000)) throw new TimeoutException("main window");
+        }
+
+        public static Form主窗体 Main { get { return Form主窗体.F; } }
+
+        public T Do<T>(Func<T> f)
+        {
+            return (T)language.Invoke(f);
+        }
+
+        public void Do(Action a)
+        {
+            language.Invoke(a);
+        }
+
+        /// <summary>
+        /// Polls the condition on the UI thread until it holds or the time runs out.
+        /// </summary>
+        public bool WaitFor(Func<bool> condition, int ms = 20000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                if (Do(condition)) return true;
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, All).GetValue(o);
+        }
+
+        /// <summary>
+        /// Raises a control's Click as a mouse click does (menu items and buttons alike).
+        /// </summary>
+        public static void Click(object owner, string control)
+        {
+            object c = owner.GetType().GetField(control, All).GetValue(owner);
+            c.GetType().GetMethod("OnClick", All, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The folder that holds stubs/ (the checkout), found upwards from the test assembly.
+        /// </summary>
+        public static string Root
+        {
+            get
+            {
+                var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(App).Assembly.Location));
+                while (!Directory.Exists(Path.Combine(dir.FullName, "stubs"))) dir = dir.Parent;
+                return dir.FullName;
+            }
+        }
+    }
+}
