@@ -28,6 +28,8 @@ namespace evvator.Tests
             var ui = new Thread(() =>
             {
                 Application.EnableVisualStyles();
+                // A handler's exception is kept for the tests to see instead of a modal dialog.
+                Application.ThreadException += (s, e) => { if (!(e.Exception is ThreadAbortException)) Errors.Add(e.Exception); };
                 language = new Form语言选择();
                 language.Shown += (s, e) => shown.Set();
                 Application.Run(language);
@@ -39,6 +41,8 @@ namespace evvator.Tests
             Do(() => Click(language, "button语言确认"));
             if (!WaitFor(() => Form主窗体.F != null && Form主窗体.F.Visible, 60000)) throw new TimeoutException("main window");
         }
+
+        public static readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
 
         public static Form主窗体 Main { get { return Form主窗体.F; } }
 
