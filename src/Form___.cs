@@ -152,6 +152,8 @@ namespace evvator { public partial class Form主窗体 : Form {
             // Swap the station bounds when they were entered in reverse order.
             if (Convert.ToInt16(text站号min.Text) < Convert.ToInt16(text站号max.Text)) { M_通讯子页.stationMin = Convert.ToInt32(text站号min.Text); M_通讯子页.stationMax = Convert.ToInt32(text站号max.Text); } else { M_通讯子页.stationMin = Convert.ToInt32(text站号max.Text); M_通讯子页.stationMax = Convert.ToInt32(text站号min.Text); }
             // Data bits are fixed at 8. The scan worker varies baud rate, parity and stop bits.
+            // The port stays open after a disconnect, and its name cannot be set while it is open.
+            if (M_串口通信.SerialPort1.IsOpen) M_串口通信.SerialPort1.Close();
             M_串口通信.SerialPort1.PortName = combox串口名称.Text; M_串口通信.SerialPort1.DataBits = 8; M_通讯子页.Control_Enabled("开始扫描");
             // A scan already running is not restarted.
             if (!F.backgroundWorker2.IsBusy) { F.backgroundWorker2.RunWorkerAsync(); }

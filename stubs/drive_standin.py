@@ -16,6 +16,7 @@ MOD = {'不可读写': 0, 'NO_R_W': 0, '仅显示': 1, 'READ_ONLY': 1, 'ReadOnly
 EFF = {'仅显示': 0, 'ReadOnly': 0, '断电重启': 1, 'PowerOnAgain': 1, '使能断开': 2, 'ServoDisable': 2, '立即生效': 3, 'Immediate': 3, '临时生效': 4, 'TEMPORARY': 4}
 OBJ_TYPES = {'Int8': 2, 'Int16': 3, 'Int32': 4, 'UInt8': 5, 'UInt16': 6, 'UInt32': 7}
 SON = 1  # DI function number of servo-on (H03_02 etc.)
+SPEEDS = {getattr(termios, 'B%d' % b): b for b in (1200, 2400, 4800, 9600, 19200, 38400, 57600, 115200, 230400, 460800, 921600)}
 
 
 def crc16(data):
@@ -59,9 +60,10 @@ class Param:
         bits = 32 if b32 else 16
         lo, hi = (-(1 << bits - 1), (1 << bits - 1) - 1) if s.signed else (0, 0x7FFFFFFF if b32 else 0xFFFF)
         s.min, s.max, s.default = num(g('最小值'), lo), num(g('最大值'), hi), num(g('出厂值'), 0)
-        if drive2:  # the program infers the type from the range it is served
-            b32, s.signed = s.max > 65535, s.min < 0
         s.w = 2 if b32 else 1
+        s32 = lambda v: (v & 0xFFFFFFFF) - ((v & 0x80000000) << 1)  # how queryShowParamToDrive2 reads a served value
+        if drive2 and (s32(s.max) > 65535) != b32:
+            print('warning: %s is %s, but the program will take max %d as %d-bit' % (s.name, dt, s.max, 48 - 16 * s.w), file=sys.stderr)
         s.mod, s.eff = MOD.get(g('修改方式'), 3), EFF.get(g('生效方式'), 3)
         s.addr = addr_of(s.name)
 
@@ -391,6 +393,7 @@ def main():
     ap.add_argument('--canopen', action='store_true', help='serve the 301/402 object tables (H90_07..H90_22) from T50/T51')
     ap.add_argument('--alarm', type=lambda x: int(x, 0), default=0, help='alarm code raised at start, e.g. 0x110')
     ap.add_argument('--fw-out', default=None, help='write a received firmware image to this file')
+    ap.add_argument('--fast', action='store_true', help='reply at once instead of after the line time at the set baud')
     ap.add_argument('--verbose', action='store_true', help='log frames to stderr')
     ARGS = a = ap.parse_args()
     d = Drive(a)
@@ -428,7 +431,10 @@ def main():
             quiet = time.time() - last > 0.04
             while buf:
                 used, reps = parse(buf, d, fw, quiet)
-                for r in reps:
+                for r in reps:  # a serial line takes its time: request and reply at the baud Mono set
+                    attr = termios.tcgetattr(master)
+                    char = 11 if attr[2] & termios.CSTOPB else 10
+                    a.fast or time.sleep((used + len(r)) * char / SPEEDS.get(attr[4], 115200))
                     os.write(master, r)
                 if not used:
                     break

@@ -70,6 +70,36 @@ namespace evvator.Tests
             return false;
         }
 
+        /// <summary>
+        /// 扫描串口, pick the drive's port, set the station and 通讯连接, as a user does; waits until the
+        /// worker polls.
+        /// </summary>
+        public bool Connect(Drive drive, string station = "1")
+        {
+            Do(() =>
+            {
+                Click(Main, "buttonCom扫描");
+                Main.combox串口名称.SelectedItem = drive.Port;
+                Field<TextBox>(Main, "text站号").Text = station;
+                Click(Main, "button通讯连接");
+            });
+            return WaitFor(() => Main.backgroundWorker1.IsBusy && G_全局变量.modeName == "通讯模式" && Current("H01_00") != "");
+        }
+
+        public void Disconnect()
+        {
+            Do(() => Click(Main, "button通讯断开"));
+            WaitFor(() => !Main.backgroundWorker1.IsBusy);
+        }
+
+        /// <summary>
+        /// The current value of a function code in the parameter grid.
+        /// </summary>
+        public string Current(string funName)
+        {
+            return Do(() => Main.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id(funName)].Cells["当前值"].Value.ToString());
+        }
+
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
         public static T Field<T>(object o, string name)
