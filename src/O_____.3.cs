@@ -148,6 +148,9 @@ namespace evvator
             Form主窗体.F.Dgv_301C表.DataSource = sql_param_cia301CTable;
             Form主窗体.F.Dgv_402C表.DataSource = sql_param_cia402CTable;
             Form主窗体.F.Dgv_Hxx_表.DataSource = sql_param_offlineTable;
+            // The row lookups describe the old grid until dgv_Table_Init_process; a timer tick while the
+            // connect handler runs DoEvents in between must find no row rather than a stale one.
+            G_全局变量.serialToDgv_ParmName_RowIndex.Clear();
             
         }
         /// <summary>
@@ -255,6 +258,7 @@ namespace evvator
             }
 
             Form主窗体.F.Dgv_Hxx_表.DataSource = show_to_param_dgv_tabel;
+            G_全局变量.serialToDgv_ParmName_RowIndex.Clear();
             return "success";
         }
         /// <summary>
@@ -671,6 +675,7 @@ namespace evvator
             }
             //优化显示
             Form主窗体.F.Dgv_Hxx_表.DataSource = show_to_param_dgv_tabel;
+            G_全局变量.serialToDgv_ParmName_RowIndex.Clear();
             return "success";
         }
         /// <summary>
@@ -1045,6 +1050,9 @@ namespace evvator
             // One flag per tree group, so each group node is inserted the first time one of its
             // parameters appears.
             bool[] dgv_group_is_OK = new bool[14];
+            // .NET Framework puts a group node asked for past the end at the end; Mono throws. The
+            // stepper and BLDC lists lack some groups (the stepper has no H07…H0A): cap the position.
+            int 组位置(int i) { return Math.Min(i, Form主窗体.F.treeView参数选择.Nodes.Count); }
             //增加设置
             for (int k = 0; k < Form主窗体.F.Dgv_Hxx_表.Rows.Count; k++)
             {
@@ -1067,7 +1075,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.驱动电机参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.驱动电机参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1084,7 +1092,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.基本控制参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.基本控制参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1103,7 +1111,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.输入输出参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.输入输出参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1120,7 +1128,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.位置控制参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.位置控制参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1136,7 +1144,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.速度控制参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.速度控制参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1152,7 +1160,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.转矩控制参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.转矩控制参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1171,7 +1179,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.性能保护参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.性能保护参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1187,7 +1195,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.监控显示参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.监控显示参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1203,7 +1211,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.通讯设置参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.通讯设置参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1221,7 +1229,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.辅助功能参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.辅助功能参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1238,7 +1246,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.多段位置参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.多段位置参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1254,7 +1262,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.多段速度参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.多段速度参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1271,7 +1279,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.虚拟信号参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.虚拟信号参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {
@@ -1287,7 +1295,7 @@ namespace evvator
                         G_全局变量.dgvGroup_ParamId[tmp_int].Add(k);
                         if (dgv_group_is_OK[tmp_int] == false)
                         {
-                            Form主窗体.F.treeView参数选择.Nodes.Insert(tmp_int, Form语言选择.Form主窗口_参数组名_Con_Text.其它辅助参数); dgv_group_is_OK[tmp_int] = true;
+                            Form主窗体.F.treeView参数选择.Nodes.Insert(组位置(tmp_int), Form语言选择.Form主窗口_参数组名_Con_Text.其它辅助参数); dgv_group_is_OK[tmp_int] = true;
                         }
                         if (dt_str == "Int16" || dt_str == "UInt16")
                         {

@@ -6,8 +6,9 @@ SerialPort.GetPortNames), and answers Modbus RTU (functions 03, 06, 10) at one s
 image built from the parameter tables of my_file/EvvaTor.db: the drive's parameter list in list order
 (1 word per 16-bit, 2 per 32-bit parameter), reads run on in list order from the first parameter
 asked. H90_00..H90_06 serve the parameter metadata in slices, H90_07..H90_22 the CANopen 301/402
-objects (--canopen). Status registers follow the commands written (enable, alarm reset, restore,
-save, restart). It also answers the raw frames of the firmware update and keeps the received image.
+objects (--canopen). Status registers follow the commands written (enable, DI/DO forcing, alarm
+reset, restore, save, restart). It also answers the raw frames of the firmware update and keeps the
+received image.
 Run with the lib from stubs/ptyshim.c preloaded into mono (see the report / README for commands).
 """
 import argparse, os, pty, re, select, signal, sqlite3, sys, termios, time, tty
@@ -138,7 +139,8 @@ class Drive:
         s.set('H0B_24', 30 + abs(speed) // 20 if en else 0)
         s.set('H0B_12', speed // 30 if en else 0)
         s.set('H0B_03', sum(1 << i for i in range(5) if s.get('H03_%02d' % (3 + 2 * i)) == 1))
-        s.set('H0B_05', (0 if s.alarm else 1) | (2 if en else 0) | (4 if s.alarm else 0))
+        do = (0 if s.alarm else 1) | (2 if en else 0) | (4 if s.alarm else 0)  # DO1 ready, DO2 servo on, DO3 alarm
+        s.set('H0B_05', do ^ sum(1 << i for i in range(5) if s.get('H04_%02d' % (1 + 2 * i)) == 1))  # H04_01.. invert DO1..5
         s.set('H0B_34', s.alarm)
         s.set('H32_02', 3 if en else 0 if s.alarm else 1)
 

@@ -3,6 +3,9 @@
  * - Mono's SerialPort.Open() reads and sets the modem lines (TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC);
  *   a pseudo-terminal refuses them (ENOTTY/EINVAL). For a tty this shim then answers from a
  *   kept modem word instead, so the stand-in drive's pty opens like a real port.
+ * - A pty drops PARENB, so a tcsetattr whose only change is turning parity on fails with EINVAL
+ *   (nothing it asked for took effect), e.g. the scan's next baud after an odd-parity probe. For a
+ *   tty the shim then asks again without PARENB, as a real port would have taken the setting.
  * - Exports timeBeginPeriod/timeEndPeriod (return 0) for Form固件更新's winmm.dll calls,
  *   mapped here by <dllmap dll="winmm.dll" target="libptyshim.so"/> in evvator.exe.config.
  * Build: gcc -shared -fPIC -Wl,-soname,libptyshim.so -o libptyshim.so ptyshim.c -ldl
@@ -12,6 +15,7 @@
 #include <errno.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
+#include <termios.h>
 #include <unistd.h>
 
 static int modem = TIOCM_DTR | TIOCM_RTS | TIOCM_CTS | TIOCM_DSR | TIOCM_CD;
@@ -35,6 +39,19 @@ int ioctl(int fd, unsigned long req, ...)
         else if (req == TIOCMBIS) modem |= *p;
         else modem &= ~*p;
         return 0;
+    }
+    return r;
+}
+
+int tcsetattr(int fd, int act, const struct termios *t)
+{
+    static int (*real)(int, int, const struct termios *);
+    if (!real) real = (int (*)(int, int, const struct termios *))dlsym(RTLD_NEXT, "tcsetattr");
+    int r = real(fd, act, t);
+    if (r < 0 && errno == EINVAL && (t->c_cflag & PARENB) && isatty(fd)) {
+        struct termios u = *t;
+        u.c_cflag &= ~PARENB;
+        return real(fd, act, &u);
     }
     return r;
 }
