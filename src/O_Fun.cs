@@ -86,7 +86,8 @@ namespace evvator
 
         /// <summary>
         /// Tells the user the outcome of the one-shot commands the worker has just written; status 0
-        /// is success. Other single writes show nothing.
+        /// is success. Other single writes show nothing; a successful H00_08 write also acknowledges
+        /// Form码盘调零's zeroing command.
         /// </summary>
         public static void single_write_ack(ushort addr, ushort value, uint status)
         {
@@ -111,6 +112,7 @@ namespace evvator
             {
                 ok = Form语言选择.Show_Text.电机标零_指令下发成功; fail = Form语言选择.Show_Text.电机标零_指令下发失败;
             }
+            if (addr == funNameToAddr("H00_08") && status == 0) Form码盘调零.adjust_enc_zero_cmd_ack = true; // zeroing command written
             if (ok == null) return;
             if (status == 0) Form提示弹窗.custom_dialog_box_show(Form语言选择.Show_Head.完成, ok);
             else Form提示弹窗.custom_dialog_box_show(Form语言选择.Show_Head.错误, fail);

@@ -141,6 +141,8 @@ class Drive:
         s.set('H0B_05', (0 if s.alarm else 1) | (2 if en else 0) | (4 if s.alarm else 0))
         s.set('H0B_34', s.alarm)
         s.set('H32_02', 3 if en else 0 if s.alarm else 1)
+        if s.get('H00_08') and now > getattr(s, 'zero_done', 0):
+            s.set('H00_08', 0)
 
     def low_first(s):  # H0C_26: 1 = low word at the lower register
         return s.get('H0C_26', 1) != 0
@@ -154,7 +156,11 @@ class Drive:
         P = s.params
         two = lambda f: [w for p in P for v in [f(p) & 0xFFFFFFFF] for w in (v >> 16, v & 0xFFFF)]  # high word first
         return {0x9001: [p.row for p in P], 0x9002: [p.addr for p in P], 0x9003: two(lambda p: p.default),
-                0x9004: two(lambda p: p.max), 0x9005: two(lambda p: p.min), 0x9006: two(lambda p: p.mod << 8 | p.eff)}[addr]
+                0x9004: two(lambda p: p.max), 0x9005: two(lambda p: p.min), 0x9006: two(lambda p: s.high(p) << 16 | p.mod << 8 | p.eff)}[addr]
+
+    @staticmethod
+    def high(p):  # priority 2 (HIGH, registered): the writable parameters of group H00
+        return 2 if p.name.startswith('H00_') and p.mod > 1 else 0
 
     def obj_area(s, addr):  # (block, kind) for H90_07..H90_22, or None
         if not s.a.canopen or not 0x9007 <= addr <= 0x9016:
@@ -245,6 +251,11 @@ class Drive:
                     for o in s.objs[blk]:
                         o['value'] = o['default']
             log('H02_31=%d done' % v)
+        elif name == 'H00_08' and v:  # encoder zeroing: H00_08 reads 1 until done; auto (H02_30 621) takes the present angle
+            s.zero_done = time.time() + 1.0
+            if s.get('H02_30') == 621:
+                s.set('H00_28', (3000 + int(s.pos)) % 10000)
+            return
         elif name == 'H0D_01' and v:
             s.alarm = 0
         elif name == 'H0C_13' and v:

@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace evvator.Tests
+{
+    /// <summary>
+    /// The factory functions behind Form权限登录 (厂家特殊操作 menu) and the help menu.
+    /// </summary>
+    public class FactoryTests
+    {
+        readonly App app = App.Started;
+
+        /// <summary>
+        /// The factory menu item → login window → password → 登录, as a user does (not remembered).
+        /// </summary>
+        void Login(string menu, string password)
+        {
+            app.Do(() =>
+            {
+                App.Click(App.Main, menu);
+                App.Field<CheckBox>(Form权限登录.F, "checkBox记住功能密码").Checked = false;
+                App.Field<TextBox>(Form权限登录.F, "textBox权限密码").Text = password;
+                App.Click(Form权限登录.F, "button权限登录");
+            });
+        }
+
+        /// <summary>
+        /// Fills the open or save dialog a click has opened (started with BeginInvoke) with a path, then OK.
+        /// </summary>
+        void FileDialog(Action click, string path)
+        {
+            app.Do(() => App.Main.BeginInvoke(click));
+            Form d = null;
+            Assert.True(app.WaitFor(() => (d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null));
+            app.Do(() =>
+            {
+                var all = new List<Control>();
+                Action<Control> walk = null;
+                walk = c => { all.Add(c); foreach (Control k in c.Controls) walk(k); };
+                walk(d);
+                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((d.AcceptButton as Button) ?? all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save")).PerformClick();
+            });
+            Assert.True(app.WaitFor(() => !d.Visible));
+        }
+
+        string Hint { get { return app.Do(() => Form提示弹窗.F.Visible ? App.Field<TextBox>(Form提示弹窗.F, "textBox提示内容").Text : ""); } }
+
+        void HideHint() { app.Do(() => Form提示弹窗.F.Visible = false); }
+
+        [Fact]
+        public void Encoder_zeroing_sets_the_zero_automatically_and_by_hand()
+        {
+            using (var drive = new Drive())
+            {
+                Assert.True(app.Connect(drive));
+                Login("menu电机码盘调零", "621");
+                Assert.True(app.Do(() => Form码盘调零.F.Visible && !Form权限登录.F.Visible));
+                var f = Form码盘调零.F;
+                app.Do(() => { App.Field<RadioButton>(f, "radioButton_自动").Checked = true; });
+                Assert.True(app.WaitFor(() => App.Field<Button>(f, "button自动调零").Enabled));
+                app.Do(() => App.Click(f, "button自动调零"));
+                Assert.True(app.WaitFor(() => App.Field<Label>(f, "label提示框").Text.StartsWith("自动调零完成")), app.Do(() => App.Field<TextBox>(f, "textBox调零过程显示").Text));
+                Assert.True(app.WaitFor(() => app.Current("H00_28") == "3000"));
+                app.Do(() => { App.Field<RadioButton>(f, "radioButton_手动").Checked = true; App.Field<TextBox>(f, "text输入零位值").Text = "1234"; });
+                Assert.True(app.WaitFor(() => App.Field<Button>(f, "button手动调零").Enabled));
+                app.Do(() => App.Click(f, "button手动调零"));
+                Assert.True(app.WaitFor(() => App.Field<Label>(f, "label提示框").Text.StartsWith("手动调零完成")), app.Do(() => App.Field<TextBox>(f, "textBox调零过程显示").Text));
+                Assert.Equal("1234", app.Current("H00_28"));
+                app.Do(() => f.Visible = false);
+                app.Disconnect();
+                HideHint();
+            }
+        }
+
+        [Fact]
+        public void A_wrong_password_is_refused_and_no_function_window_opens()
+        {
+            Login("menu固件密文生成", "698");
+            Assert.True(app.Do(() => Form权限登录.F.Visible && !Form固件加密.F.Visible));
+            Assert.Equal(Form语言选择.Show_Text.密码输入错误, app.Do(() => App.Field<Label>(Form权限登录.F, "label权限提示").Text));
+            app.Do(() => App.Click(Form权限登录.F, "button退出权限"));
+            Assert.False(app.Do(() => Form权限登录.F.Visible));
+        }
+
+        [Fact]
+        public void Zeroing_stops_on_an_empty_manual_value()
+        {
+            using (var drive = new Drive())
+            {
+                Assert.True(app.Connect(drive));
+                Login("menu电机码盘调零", "621");
+                var f = Form码盘调零.F;
+                app.Do(() => { App.Field<RadioButton>(f, "radioButton_手动").Checked = true; App.Field<TextBox>(f, "text输入零位值").Text = ""; });
+                Assert.True(app.WaitFor(() => App.Field<Button>(f, "button手动调零").Enabled));
+                app.Do(() => App.Click(f, "button手动调零"));
+                Assert.True(app.WaitFor(() => Form码盘调零.main_step < 0));
+                Assert.Equal("请先输入手动零位设置值！！已中止退出", app.Do(() => App.Field<Label>(f, "label提示框").Text));
+                app.Do(() => f.Visible = false);
+                app.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void Unlock_makes_a_registered_parameter_editable_and_relock_locks_it()
+        {
+            using (var drive = new Drive())
+            {
+                Assert.True(app.Connect(drive));
+                Login("menu更改注册参数", "496");
+                var f = Form解除限制.F;
+                Func<bool> locked = () => App.Main.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H00_05")].Cells["设置值"].Value.ToString() == "---";
+                Assert.True(app.Do(locked));
+                Assert.True(app.WaitFor(() => App.Field<Button>(f, "button解除限制").Enabled));
+                app.Do(() => App.Click(f, "button解除限制"));
+                Assert.True(app.WaitFor(() => app.Current("H02_30") == "496" && !locked()));
+                app.Do(() => App.Main.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H00_05")].Cells["设置值"].Value = "2500");
+                app.Do(() => App.Click(App.Main, "menu下载用户基础参数"));
+                Assert.True(app.WaitFor(() => Form参数下载.F.Visible && App.Field<DataGridView>(Form参数下载.F, "Dgv_down表").Rows.Cast<DataGridViewRow>().Any(r => "H00_05".Equals(r.Cells[0].Value))));
+                app.Do(() => App.Click(Form参数下载.F, "button确认下载"));
+                Assert.True(app.WaitFor(() => app.Current("H00_05") == "2500" && !Form参数下载.F.Visible), app.Current("H00_05") + Hint);
+                app.Do(() => App.Click(f, "button恢复限制"));
+                Assert.True(app.WaitFor(() => app.Current("H02_30") == "0" && locked()));
+                app.Do(() => f.Visible = false);
+                app.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void One_click_restore_returns_the_drive_to_its_defaults_and_is_refused_while_enabled()
+        {
+            using (var drive = new Drive())
+            {
+                Assert.True(app.Connect(drive));
+                Login("menu更改注册参数", "496");
+                app.Do(() => App.Click(Form解除限制.F, "button解除限制"));
+                Assert.True(app.WaitFor(() => app.Current("H02_30") == "496"));
+                app.Do(() => Form解除限制.F.Visible = false);
+                Login("menu厂家一键恢复", "623");
+                var f = Form快速恢复.F;
+                app.Do(() => App.Click(App.Main, "menu生效内部使能"));
+                Assert.True(app.WaitFor(() => G_全局变量.svo_status_is_son));
+                app.Do(() => { App.Field<CheckBox>(f, "checkBoxHxx").Checked = true; App.Click(f, "button开始恢复"); });
+                Assert.Equal(Form语言选择.Show_Text.电机已使能_请先将电机失能再操作, app.Do(() => App.Field<Label>(f, "label提示框").Text));
+                app.Do(() => App.Click(App.Main, "menu解除内部使能"));
+                Assert.True(app.WaitFor(() => !G_全局变量.svo_status_is_son));
+                app.Do(() => App.Click(f, "button开始恢复"));
+                Assert.True(app.WaitFor(() => Form快速恢复.main_step < 0 && App.Field<Label>(f, "label提示框").Text == "所有勾选的参数表恢复完成"), app.Do(() => App.Field<TextBox>(f, "textBox过程显示").Text));
+                Assert.True(app.WaitFor(() => app.Current("H02_30") == "0"));
+                app.Do(() => f.Visible = false);
+                app.Disconnect();
+                HideHint();
+            }
+        }
+
+        [Fact]
+        public void Version_history_lists_the_rows_of_the_manufacturer_csv()
+        {
+            int rows = File.ReadAllLines(Path.Combine("my_file", "厂家软件信息（不可删除）.csv")).Count(l => l.Trim() != "") - 1;
+            app.Do(() => App.Click(App.Main, "menu调试软件版本记录"));
+            var g = App.Field<DataGridView>(Form版本记录.F, "dataGridView版本记录");
+            Assert.True(app.Do(() => Form版本记录.F.Visible));
+            Assert.Equal(rows, app.Do(() => g.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)));
+            Assert.Equal("V1.2.0", app.Do(() => g.Rows[rows - 1].Cells[0].Value.ToString()));
+            app.Do(() => Form版本记录.F.Visible = false);
+        }
+
+        [Fact]
+        public void Manual_folder_reports_its_error_on_Linux()
+        {
+            app.Do(() => App.Click(App.Main, "menu驱动产品使用说明"));
+            string folder = AppDomain.CurrentDomain.BaseDirectory + "说明书";
+            Assert.Equal(Directory.Exists(folder) ? "打开说明书文件夹出错" : Form语言选择.Show_Text.软件目录下没有找到说明书, Hint);
+            HideHint();
+        }
+
+        [Fact]
+        public void Frame_builder_is_refused_before_a_connection_and_builds_frames_the_drive_answers()
+        {
+            var first = G_全局变量.first_mcuVersion;
+            G_全局变量.first_mcuVersion = null;  // the state before the first connection of a run
+            app.Do(() => App.Click(App.Main, "menu通讯报文格式组建"));
+            Assert.StartsWith("使用此功能，必须先成功", Hint);
+            Assert.False(app.Do(() => Form报文组建.F.Visible));
+            HideHint();
+            G_全局变量.first_mcuVersion = first;
+            using (var drive = new Drive())
+            {
+                Assert.True(app.Connect(drive));
+                app.Do(() => App.Click(App.Main, "menu通讯报文格式组建"));
+                var f = Form报文组建.F;
+                Func<string, bool, string, string> build = (name, write, value) => app.Do(() =>
+                {
+                    App.Field<ComboBox>(f, "comboBox功能编号").Text = name;
+                    App.Field<ComboBox>(f, "comboBox功能编号").SelectedIndex = App.Field<ComboBox>(f, "comboBox功能编号").Items.IndexOf(name);
+                    (write ? App.Field<RadioButton>(f, "radioButton写入") : App.Field<RadioButton>(f, "radioButton读取")).Checked = true;
+                    App.Field<TextBox>(f, "textBox参数值").Text = value;
+                    App.Click(f, "button组建报文");
+                    return App.Field<TextBox>(f, "textBox报文").Text;
+                });
+                string read16 = build("H06_03", false, ""), write16 = build("H06_03", true, "300");
+                string read32 = build("H00_28", false, ""), write32 = build("H00_28", true, "70000");
+                Assert.Contains("范围", build("H06_03", true, "99999"));
+                app.Do(() => f.Visible = false);
+                app.Disconnect();
+                using (var port = new SerialPort(drive.Port, 115200) { ReadTimeout = 2000 })
+                {
+                    port.Open();
+                    Func<string, byte[]> send = frame =>
+                    {
+                        byte[] b = frame.Split(' ').Select(x => Convert.ToByte(x, 16)).ToArray();
+                        port.DiscardInBuffer();
+                        port.Write(b, 0, b.Length);
+                        var got = new List<byte>();
+                        int want = b[1] == 3 ? 5 + 2 * b[5] : 8;
+                        while (got.Count < want) got.Add((byte)port.ReadByte());
+                        return got.ToArray();
+                    };
+                    Assert.Equal(write16.Split(' ').Take(6).Select(x => Convert.ToByte(x, 16)), send(write16).Take(6));
+                    Assert.Equal(new byte[] { 1, 3, 2, 0x01, 0x2C }, send(read16).Take(5));
+                    Assert.Equal(write32.Split(' ').Take(6).Select(x => Convert.ToByte(x, 16)), send(write32).Take(6));
+                    byte[] r = send(read32);
+                    Assert.Equal(70000, r[3] << 8 | r[4] | r[5] << 24 | r[6] << 16);
+                }
+            }
+        }
+    }
+}
