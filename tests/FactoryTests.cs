@@ -49,6 +49,16 @@ namespace evvator.Tests
             Assert.True(app.WaitFor(() => !d.Visible));
         }
 
+        /// <summary>
+        /// Connects and lets the first table refreshes after connecting pass, as a user waits for the grid to fill.
+        /// </summary>
+        void ConnectSettled(Drive drive)
+        {
+            Assert.True(app.Connect(drive));
+            uint n = G_全局变量.wiat_param_dgv_upd_Count;
+            Assert.True(app.WaitFor(() => G_全局变量.wiat_param_dgv_upd_Count >= n + 5));
+        }
+
         string Hint { get { return app.Do(() => Form提示弹窗.F.Visible ? App.Field<TextBox>(Form提示弹窗.F, "textBox提示内容").Text : ""); } }
 
         void HideHint() { app.Do(() => Form提示弹窗.F.Visible = false); }
@@ -58,7 +68,7 @@ namespace evvator.Tests
         {
             using (var drive = new Drive())
             {
-                Assert.True(app.Connect(drive));
+                ConnectSettled(drive);
                 Login("menu电机码盘调零", "621");
                 Assert.True(app.Do(() => Form码盘调零.F.Visible && !Form权限登录.F.Visible));
                 var f = Form码盘调零.F;
@@ -93,7 +103,7 @@ namespace evvator.Tests
         {
             using (var drive = new Drive())
             {
-                Assert.True(app.Connect(drive));
+                ConnectSettled(drive);
                 Login("menu电机码盘调零", "621");
                 var f = Form码盘调零.F;
                 app.Do(() => { App.Field<RadioButton>(f, "radioButton_手动").Checked = true; App.Field<TextBox>(f, "text输入零位值").Text = ""; });
@@ -228,6 +238,59 @@ namespace evvator.Tests
                     Assert.Equal(70000, r[3] << 8 | r[4] | r[5] << 24 | r[6] << 16);
                 }
             }
+        }
+
+        static string PlainBin()
+        {
+            var b = new byte[600];
+            for (int i = 0; i < b.Length; i++) b[i] = (byte)(i * 7 + 3);
+            b[9] = 0; b[10] = 1; b[11] = 0x2C; b[12] = 0; b[13] = 8; b[14] = 0; b[15] = 25;  // version 300, 8 bytes × 25 frames
+            string path = Path.Combine(Path.GetTempPath(), "evvator-plain-" + Guid.NewGuid().ToString("N") + ".bin");
+            File.WriteAllBytes(path, b);
+            return path;
+        }
+
+        [Fact]
+        public void Firmware_encryption_makes_a_cipher_that_decrypts_to_the_plain_file_and_exports_it()
+        {
+            string plain = PlainBin(), cipher = plain.Replace("plain", "cipher");
+            Login("menu固件密文生成", "699");
+            var f = Form固件加密.F;
+            app.Do(() => App.Click(f, "button2"));
+            Assert.Equal("请先导入明文再加密", app.Do(() => App.Field<Label>(f, "label提示框").Text));
+            FileDialog(() => App.Click(f, "button1"), plain);
+            app.Do(() => { App.Field<TextBox>(f, "textBox_设置固件版本").Text = "300"; App.Field<ComboBox>(f, "combox_单帧字节长度").Text = "08"; App.Field<ComboBox>(f, "combox_校验的帧数量").Text = "25"; App.Click(f, "button2"); });
+            Assert.Equal("密文已生成，前16字节为信息字段", app.Do(() => App.Field<Label>(f, "label提示框").Text));
+            app.Do(() => App.Click(f, "button3"));
+            Assert.Equal("密文解密已完成，与明文比较正确", app.Do(() => App.Field<Label>(f, "label提示框").Text));
+            FileDialog(() => App.Click(f, "button导出密文"), cipher);
+            byte[] c = File.ReadAllBytes(cipher);
+            Assert.Equal(new byte[] { 0, 1, 0x2C, 0, 8, 0, 25 }, c.Skip(9).Take(7));
+            Assert.Equal(16 + 600 + c[8], c.Length);
+            app.Do(() => f.Visible = false);
+            File.Delete(plain); File.Delete(cipher);
+        }
+
+        [Fact]
+        public void Firmware_update_is_refused_without_a_file_and_loads_a_bin_up_to_the_erase()
+        {
+            string plain = PlainBin(), got = plain.Replace("plain", "got");
+            using (var drive = new Drive("--fw-out " + got))
+            {
+                app.Do(() => { App.Click(App.Main, "buttonCom扫描"); App.Main.combox串口名称.SelectedItem = drive.Port; });
+                app.Do(() => App.Click(App.Main, "menu驱动固件更新下载"));
+                var f = Form固件更新.F;
+                app.Do(() => App.Click(f, "button固件更新"));
+                Assert.Equal("请先加载固件数据", Hint);
+                HideHint();
+                FileDialog(() => App.Click(f, "button加载固件"), plain);
+                Assert.Equal("300", app.Do(() => App.Field<Label>(f, "label显示固件版本").Text));
+                // The data blocks that follow get no answer from the stand-in yet (not done): the run stops after the erase.
+                app.Do(() => App.Click(f, "button固件更新"));
+                Assert.True(app.WaitFor(() => App.Field<TextBox>(f, "textBox_报文显示区").Text.Contains("擦除片内Flash成功")));
+                app.Do(() => { App.Click(f, "button停止更新"); f.Visible = false; });
+            }
+            File.Delete(plain); File.Delete(got);
         }
     }
 }
