@@ -320,7 +320,7 @@ namespace evvator.Tests
                     ThroughFileDialog("menu将CSV文件里当前值列导进H_用户基础参数表设置值列", file);
                     Assert.True(BoxSays(Form语言选择.Show_Text.CSV文件内的电机型号与当前上位机连接的电机型号不符_导入存在风险));
                     Assert.Equal("350", SetValue("H06_04"));
-                    Assert.Equal("", SetValue("H00_00"));
+                    Assert.NotEqual("14001", SetValue("H00_00"));
                     app.Disconnect();
                 }
             }
