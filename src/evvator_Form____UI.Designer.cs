@@ -2008,7 +2008,7 @@ namespace evvator
             this.button下载导入的参数.Name = "button下载导入的参数";
             this.toolTip1.SetToolTip(this.button下载导入的参数, resources.GetString("button下载导入的参数.ToolTip"));
             this.button下载导入的参数.UseVisualStyleBackColor = true;
-            this.button下载导入的参数.Click += new System.EventHandler(this.menu下载用户基础参数_Click);
+            this.button下载导入的参数.Click += new System.EventHandler(this.button下载导入的参数_Click);
             // 
             // buttonCSV文件参数导入
             // 
@@ -3240,7 +3240,7 @@ namespace evvator
             resources.ApplyResources(this.button_海康下载变更参数, "button_海康下载变更参数");
             this.button_海康下载变更参数.Name = "button_海康下载变更参数";
             this.button_海康下载变更参数.UseVisualStyleBackColor = true;
-            this.button_海康下载变更参数.Click += new System.EventHandler(this.menu下载用户基础参数_Click);
+            this.button_海康下载变更参数.Click += new System.EventHandler(this.button_海康下载变更参数_Click);
             // 
             // panel_海康第二步设置电机站号
             // 
