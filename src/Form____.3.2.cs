@@ -155,9 +155,11 @@ namespace evvator
                     break;
                 case 2:
                     {
-                        // Wait for at least 2 parameter table updates after writing the password,
-                        // so the readback reflects the write and not a stale value.
-                        if (dgv_upd_cnt_cur - dgv_upd_cnt_bak >= 2)
+                        // Wait for at least 3 parameter table updates after writing the password,
+                        // so the readback reflects the write and not a stale value: the worker
+                        // writes after its current read pass, and that pass's update and one
+                        // already posted may both arrive after the write was queued.
+                        if (dgv_upd_cnt_cur - dgv_upd_cnt_bak >= 3)
                         {
                             if (pword_code_check_read(621) == false)
                             {
@@ -183,10 +185,10 @@ namespace evvator
                     break;
                 case 3:
                     {
-                        // Step 3 allows up to 2 update counts for both the readback and the ack
-                        // flag. Unlike step 2 it fails on > 2 rather than >= 2, so one extra tick
+                        // Step 3 allows up to 3 update counts for both the readback and the ack
+                        // flag. Unlike step 2 it fails on > 3 rather than >= 3, so one extra tick
                         // is tolerated.
-                        if (dgv_upd_cnt_cur - dgv_upd_cnt_bak > 2)
+                        if (dgv_upd_cnt_cur - dgv_upd_cnt_bak > 3)
                         {
                             label提示框_str(Text_type.err, NewLine_type.str_, "自动调零写入失败或超时，已中止退出！");
                             main_step = -1;
@@ -241,7 +243,7 @@ namespace evvator
                     break;
                 case 7:
                     {
-                        if (dgv_upd_cnt_cur - dgv_upd_cnt_bak >= 2)
+                        if (dgv_upd_cnt_cur - dgv_upd_cnt_bak >= 3)  // as in step 2
                         {
                             if (pword_code_check_read(622) == false)
                             {

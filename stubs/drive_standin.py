@@ -318,6 +318,8 @@ class Firmware:
                 s.boot = True
                 s.pending.append((time.time() + 0.15, bytes((7, nn, 0x22)) + bytes(7)))
             return bytes((5, 0x80 + nn, 0x60)) + f[3:]
+        if f[:3] == bytes((6, nn, 0x99)):  # force frame after a reset (recovery update): stay in the bootloader
+            s.boot = True
         if not s.boot:
             return None
         if f[:2] == bytes((6, nn)) and f[2] == 0x23 and f[3:6] == b'\xA0\x20\x00' and f[6] in (1, 3):
@@ -334,7 +336,7 @@ class Firmware:
                     with open(s.out, 'wb') as fh:
                         fh.write(img)
                 say('firmware received: %d bytes, %d blocks, crc16 0x%04X%s' % (len(img), len(s.blocks), crc16(img), ' -> ' + s.out if s.out else ''))
-        return None  # reset (03 00 03), force frame (06 NN 99 ...): no reply; the boot flag stays
+        return None  # reset (03 00 03), force frame (06 NN 99 ...): no reply
 
     def blocks_in(s, buf, quiet):
         """Data frames 00 00 + S bytes, then a middle/end frame 03 00 01 T L L Q Q CRC CRC. S is
@@ -356,6 +358,8 @@ class Firmware:
             p = buf.find(b'\x03\x00\x01', p + 1)
         if quiet:  # a block that never adds up: report a CRC error for the last middle frame seen
             p = buf.rfind(b'\x03\x00\x01')
+            if p < 0 and s.boot:  # a pause inside a block's data frames: keep them for its middle frame
+                return 0, None
             if 0 <= p and p + 10 <= len(buf) and buf[p + 3] == 0x12:
                 return len(buf), bytes((2, 0x81, 1, 2, 1, 0, buf[p + 6], buf[p + 7], 0, 0))
             return len(buf), None
@@ -447,7 +451,8 @@ def main():
                 for r in reps:  # a serial line takes its time: request and reply at the baud Mono set
                     attr = termios.tcgetattr(master)
                     char = 11 if attr[2] & termios.CSTOPB else 10
-                    a.fast or time.sleep((used + len(r)) * char / SPEEDS.get(attr[4], 115200))
+                    # a block's data frames went over the line during the host's pauses: time its middle frame only
+                    a.fast or time.sleep(((10 if buf[0] == 0 else used) + len(r)) * char / SPEEDS.get(attr[4], 115200))
                     os.write(master, r)
                 if not used:
                     break

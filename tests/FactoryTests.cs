@@ -169,6 +169,48 @@ namespace evvator.Tests
         }
 
         [Fact]
+        public void One_click_import_loads_an_edited_csv_downloads_and_saves_it_and_refuses_a_csv_of_another_kind()
+        {
+            string csv = Path.Combine(Path.GetTempPath(), "evvator-hxx-" + Guid.NewGuid().ToString("N") + ".csv"), other = csv.Replace("hxx", "other");
+            using (var drive = new Drive())
+            {
+                ConnectSettled(drive);
+                FileDialog(() => App.Click(App.Main, "menu将上位机H_用户基础参数表全盘导出生成CSV文件备份"), csv);
+                Assert.True(app.WaitFor(() => Hint == "全盘导出CSV文件成功"));
+                HideHint();
+                var lines = File.ReadAllLines(csv);
+                int col = Array.IndexOf(lines[0].Split(','), Form语言选择.Param_TB_Column_Name.设置值), row = Array.FindIndex(lines, l => l.StartsWith("H06_03,"));
+                var cells = lines[row].Split(',');
+                cells[col] = "321";
+                lines[row] = string.Join(",", cells);
+                File.WriteAllLines(csv, lines);
+                File.WriteAllLines(other, new[] { "a,b", "1,2" });
+                Login("menu厂家一键导入", "123");
+                var f = Form快速导入.F;
+                Func<string> log = () => app.Do(() => App.Field<TextBox>(f, "textBox文件过程显示").Text);
+                FileDialog(() => App.Click(f, "button获取Hxx_xx文件路径"), other);
+                app.Do(() => { App.Field<RadioButton>(f, "RB1").Checked = true; App.Click(f, "button一键导入_下载_保存"); });
+                Assert.True(app.WaitFor(() => Form快速导入.main_step < 0 && log().Contains("过程中产生了错误")), log());
+                Assert.Equal(Form语言选择.Show_Text.CSV文件内的功能编号列参数名有误或选择导入的CSV文件有误与目标表格不符, Hint);
+                HideHint();
+                FileDialog(() => App.Click(f, "button获取Hxx_xx文件路径"), csv);
+                app.Do(() => App.Click(f, "button一键导入_下载_保存"));
+                Assert.True(app.WaitFor(() => Form快速导入.main_step < 0 && log().Contains("导入-下载-保存完成"), 40000), log());
+                Assert.Contains("执行参数保存完成", log());
+                Assert.Equal("321", app.Current("H06_03"));
+                app.Do(() => App.Click(f, "button系统重启"));  // the drive comes back with what was saved
+                Assert.True(app.WaitFor(() => G_全局变量.modbus_Down_Flag == 0));
+                uint n = G_全局变量.wiat_param_dgv_upd_Count;
+                Assert.True(app.WaitFor(() => G_全局变量.wiat_param_dgv_upd_Count >= n + 2));
+                Assert.Equal("321", app.Current("H06_03"));
+                app.Do(() => f.Visible = false);
+                app.Disconnect();
+                HideHint();
+            }
+            File.Delete(csv); File.Delete(other);
+        }
+
+        [Fact]
         public void Version_history_lists_the_rows_of_the_manufacturer_csv()
         {
             int rows = File.ReadAllLines(Path.Combine("my_file", "厂家软件信息（不可删除）.csv")).Count(l => l.Trim() != "") - 1;
@@ -272,7 +314,7 @@ namespace evvator.Tests
         }
 
         [Fact]
-        public void Firmware_update_is_refused_without_a_file_and_loads_a_bin_up_to_the_erase()
+        public void Firmware_update_is_refused_without_a_file_and_writes_a_bin_by_normal_and_recovery_update()
         {
             string plain = PlainBin(), got = plain.Replace("plain", "got");
             using (var drive = new Drive("--fw-out " + got))
@@ -285,10 +327,16 @@ namespace evvator.Tests
                 HideHint();
                 FileDialog(() => App.Click(f, "button加载固件"), plain);
                 Assert.Equal("300", app.Do(() => App.Field<Label>(f, "label显示固件版本").Text));
-                // The data blocks that follow get no answer from the stand-in yet (not done): the run stops after the erase.
                 app.Do(() => App.Click(f, "button固件更新"));
-                Assert.True(app.WaitFor(() => App.Field<TextBox>(f, "textBox_报文显示区").Text.Contains("擦除片内Flash成功")));
-                app.Do(() => { App.Click(f, "button停止更新"); f.Visible = false; });
+                Assert.True(app.WaitFor(() => Hint.StartsWith("流程结束")), app.Do(() => App.Field<TextBox>(f, "textBox_报文显示区").Text));
+                HideHint();
+                Assert.Equal(File.ReadAllBytes(plain), File.ReadAllBytes(got));
+                File.Delete(got);
+                app.Do(() => { App.Field<RadioButton>(f, "radioButton_不应答").Checked = true; App.Click(f, "button异常更新"); });
+                Assert.True(app.WaitFor(() => Hint.StartsWith("流程结束")), app.Do(() => App.Field<TextBox>(f, "textBox_报文显示区").Text));
+                HideHint();
+                Assert.Equal(File.ReadAllBytes(plain), File.ReadAllBytes(got));
+                app.Do(() => { App.Field<RadioButton>(f, "radioButton_要应答").Checked = true; f.Close(); });
             }
             File.Delete(plain); File.Delete(got);
         }
