@@ -34,6 +34,7 @@ namespace evvator
         public static uint dgv_upd_cnt_cur = 0;
         public static uint dgv_upd_cnt_bak = 0;
         public static uint modbus_Error_Count_bak = 0; //备份通讯错误次数,判断操作过程中有通讯错误
+        static string str = ""; // the imported column, kept from the import step for the next ticks' messages
 
 
 
@@ -200,7 +201,6 @@ namespace evvator
                 // Both counters are uint, so the subtraction stays correct across a wrap of the
                 // update counter. For example, bak = 4294967295 and cur = 3 give tmp = 4.
                 uint tmp = dgv_upd_cnt_cur - dgv_upd_cnt_bak;
-                string str = "";
                 switch (main_step)
                 {
                     //找旧模式的H_xx 参数类

@@ -63,6 +63,17 @@ namespace evvator.Tests
 
         void HideHint() { app.Do(() => Form提示弹窗.F.Visible = false); }
 
+        /// <summary>Sets one cell of the row whose first field is key, in the column named col, in a CSV the program exported.</summary>
+        static void EditCsv(string csv, string key, string col, string value)
+        {
+            var lines = File.ReadAllLines(csv);
+            int c = Array.IndexOf(lines[0].Split(','), col), row = Array.FindIndex(lines, l => l.StartsWith(key + ","));
+            var cells = lines[row].Split(',');
+            cells[c] = value;
+            lines[row] = string.Join(",", cells);
+            File.WriteAllLines(csv, lines);
+        }
+
         [Fact]
         public void Encoder_zeroing_sets_the_zero_automatically_and_by_hand()
         {
@@ -178,12 +189,7 @@ namespace evvator.Tests
                 FileDialog(() => App.Click(App.Main, "menu将上位机H_用户基础参数表全盘导出生成CSV文件备份"), csv);
                 Assert.True(app.WaitFor(() => Hint == "全盘导出CSV文件成功"));
                 HideHint();
-                var lines = File.ReadAllLines(csv);
-                int col = Array.IndexOf(lines[0].Split(','), Form语言选择.Param_TB_Column_Name.设置值), row = Array.FindIndex(lines, l => l.StartsWith("H06_03,"));
-                var cells = lines[row].Split(',');
-                cells[col] = "321";
-                lines[row] = string.Join(",", cells);
-                File.WriteAllLines(csv, lines);
+                EditCsv(csv, "H06_03", Form语言选择.Param_TB_Column_Name.设置值, "321");
                 File.WriteAllLines(other, new[] { "a,b", "1,2" });
                 Login("menu厂家一键导入", "123");
                 var f = Form快速导入.F;
@@ -208,6 +214,57 @@ namespace evvator.Tests
                 HideHint();
             }
             File.Delete(csv); File.Delete(other);
+        }
+
+        [Fact]
+        public void One_click_import_runs_the_hxx_cia301_and_cia402_stages_in_turn_and_saves_each()
+        {
+            var m = App.Main;
+            string tmp = Path.Combine(Path.GetTempPath(), "evvator-" + Guid.NewGuid().ToString("N")), hxx = tmp + "-hxx.csv", c301 = tmp + "-301.csv", c402 = tmp + "-402.csv";
+            string set = Form语言选择.CanOpen_Obj_TB_Column_Name.设置值;
+            Func<DataGridView, string, string> cur = (g, name) => app.Do(() => Convert.ToString(g.Rows[g == m.Dgv_301C表 ? O_Fun.get_301_id(name) : O_Fun.get_402_id(name)].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.当前值].Value));
+            bool hex = app.Do(() => m.radioButton_16进制视图C.Checked);
+            var tab = app.Do(() => m.tab页选项卡.SelectedTab);
+            using (var drive = new Drive("--canopen"))
+            {
+                ConnectSettled(drive);
+                app.Do(() => { m.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H02_00")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "8"; App.Click(m, "menu下载用户基础参数"); });
+                Assert.True(app.WaitFor(() => Form参数下载.F.Visible));
+                app.Do(() => App.Click(Form参数下载.F, "button确认下载"));
+                Assert.True(app.WaitFor(() => m.tabCan操作窗口.Parent == m.tab页选项卡 && G_全局变量.is_view_and_conf_canopen_obj && !Form参数下载.F.Visible));
+                foreach (var e in new[] { Tuple.Create("menu将上位机H_用户基础参数表全盘导出生成CSV文件备份", hxx), Tuple.Create("menu将上位机CanOpen_CIA301表全盘导出生成CSV文件备份", c301), Tuple.Create("menu将上位机CanOpen_CIA402表全盘导出生成CSV文件备份", c402) })
+                {
+                    FileDialog(() => App.Click(m, e.Item1), e.Item2);
+                    Assert.True(app.WaitFor(() => Hint == "全盘导出CSV文件成功"));
+                    HideHint();
+                }
+                EditCsv(hxx, "H06_03", Form语言选择.Param_TB_Column_Name.设置值, "321");
+                EditCsv(c301, "100C-00h", set, "32");
+                EditCsv(c402, "605A-00h", set, "5");
+                Login("menu厂家一键导入", "123");
+                var f = Form快速导入.F;
+                Func<string> log = () => app.Do(() => App.Field<TextBox>(f, "textBox文件过程显示").Text);
+                FileDialog(() => App.Click(f, "button获取Hxx_xx文件路径"), hxx);
+                FileDialog(() => App.Click(f, "button获取CIA301文件路径"), c301);
+                FileDialog(() => App.Click(f, "button获取CIA402文件路径"), c402);
+                app.Do(() => { App.Field<RadioButton>(f, "RB1").Checked = App.Field<RadioButton>(f, "RB3").Checked = App.Field<RadioButton>(f, "RB5").Checked = true; });
+                Assert.True(app.WaitFor(() => App.Field<Panel>(f, "panel选择CIA402导入的列").Enabled));
+                app.Do(() => App.Click(f, "button一键导入_下载_保存"));
+                Assert.True(app.WaitFor(() => Form快速导入.main_step < 0 && log().Contains("全部完成"), 90000), log());
+                foreach (var t in new[] { "Hxx_xx参数", "CANopen-CIA301参数", "CANopen-CIA402参数" })
+                    Assert.Contains("导入CSV(" + t + ")文件设置值列完成", log());
+                Assert.Equal("321", app.Current("H06_03"));
+                Assert.True(app.WaitFor(() => cur(m.Dgv_301C表, "100C-00h") == "32" && cur(m.Dgv_402C表, "605A-00h") == "5", 5000), log());
+                app.Do(() => App.Click(f, "button系统重启"));  // the drive comes back with what was saved
+                Assert.True(app.WaitFor(() => G_全局变量.modbus_Down_Flag == 0));
+                uint n = G_全局变量.wiat_param_dgv_upd_Count;
+                Assert.True(app.WaitFor(() => G_全局变量.wiat_param_dgv_upd_Count >= n + 2));
+                Assert.True(app.WaitFor(() => app.Current("H06_03") == "321" && cur(m.Dgv_301C表, "100C-00h") == "32" && cur(m.Dgv_402C表, "605A-00h") == "5", 5000));
+                app.Do(() => { App.Field<TextBox>(f, "textBox显示CIA301文件路径").Text = App.Field<TextBox>(f, "textBox显示CIA402文件路径").Text = ""; f.Visible = false; m.radioButton_16进制视图C.Checked = hex; m.radioButton_10进制视图C.Checked = !hex; m.tab页选项卡.SelectedTab = tab; });
+                app.Disconnect();
+                HideHint();
+            }
+            File.Delete(hxx); File.Delete(c301); File.Delete(c402);
         }
 
         [Fact]
