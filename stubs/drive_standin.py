@@ -67,6 +67,8 @@ class Param:
             print('warning: %s is %s, but the program will take max %d as %d-bit' % (s.name, dt, s.max, 48 - 16 * s.w), file=sys.stderr)
         s.mod, s.eff = MOD.get(g('修改方式'), 3), EFF.get(g('生效方式'), 3)
         s.addr = addr_of(s.name)
+        m = re.search(r'([0-9A-F]{4}-[0-9A-F]{2}h)', str(g('描述') or '')) if s.name.startswith('H17_') else None
+        s.obj = m.group(1) if m else None  # bus-monitor parameters (H17_13..) show this object's value
 
     def wrap(s, v):
         bits = 16 * s.w
@@ -90,18 +92,18 @@ class Drive:
         for i, p in enumerate(s.params):
             s.offset[p.addr], off = (i, off), off + p.w
         s.objs = [[], [], [], []]  # 301 blocks 1-3, 402
-        if a.canopen:
-            rows = [[r for r in con.execute('SELECT * FROM "%s"' % t) if re.fullmatch(r'[0-9A-Fa-f]{4}-[0-9A-Fa-f]{2}h', str(r['功能编号'] or ''))]
-                    for t in ('T50_cia301C_Table', 'T51_cia402C_Table')]
-            n = min(len(rows[0]), 183)
-            cut = [0, (n + 2) // 3, (n + 2) // 3 + (n + 1) // 3, n]
-            for k, part in enumerate([rows[0][cut[i]:cut[i + 1]] for i in range(3)] + [rows[1][:62]]):
-                for r in part:
-                    o = {'idx': int(r['功能编号'][:4], 16), 'sub': int(r['功能编号'][5:7], 16), 'type': OBJ_TYPES.get(r['数据类型'], 7),
-                         'acc': {'RW': 0, 'WO': 1, 'RO': 2}.get(r['访问类型'], 0), 'default': num(r['出厂值'], 0) & 0xFFFFFFFF}
-                    o['value'] = o['default']
-                    s.objs[k].append(o)
+        rows = [[r for r in con.execute('SELECT * FROM "%s"' % t) if re.fullmatch(r'[0-9A-Fa-f]{4}-[0-9A-Fa-f]{2}h', str(r['功能编号'] or ''))]
+                for t in ('T50_cia301C_Table', 'T51_cia402C_Table')]
+        n = min(len(rows[0]), 183)
+        cut = [0, (n + 2) // 3, (n + 2) // 3 + (n + 1) // 3, n]
+        for k, part in enumerate([rows[0][cut[i]:cut[i + 1]] for i in range(3)] + [rows[1][:62]]):
+            for r in part:
+                o = {'idx': int(r['功能编号'][:4], 16), 'sub': int(r['功能编号'][5:7], 16), 'type': OBJ_TYPES.get(r['数据类型'], 7),
+                     'acc': {'RW': 0, 'WO': 1, 'RO': 2}.get(r['访问类型'], 0), 'default': num(r['出厂值'], 0) & 0xFFFFFFFF}
+                o['value'] = o['default']
+                s.objs[k].append(o)
         con.close()
+        s.obj_of = {'%04X-%02Xh' % (o['idx'], o['sub']): o for blk in s.objs for o in blk}
         s.values = {p.name: p.default for p in s.params}
         s.set('H01_00', v)
         s.set('H0C_00', s.station)
@@ -143,6 +145,9 @@ class Drive:
         s.set('H0B_05', do ^ sum(1 << i for i in range(5) if s.get('H04_%02d' % (1 + 2 * i)) == 1))  # H04_01.. invert DO1..5
         s.set('H0B_34', s.alarm)
         s.set('H32_02', 3 if en else 0 if s.alarm else 1)
+        for p in s.params:
+            if p.obj in s.obj_of:
+                s.set(p.name, s.obj_of[p.obj]['value'])
         if s.get('H00_08') and now > getattr(s, 'zero_done', 0):
             s.set('H00_08', 0)
 
@@ -403,7 +408,7 @@ def main():
     ap.add_argument('--tty', type=int, default=None, help='link /dev/ttyUSB<n> (default: first free)')
     ap.add_argument('--baud', type=int, default=0, help='answer only at this baud rate (default 0: any)')
     ap.add_argument('--stopbits', type=int, default=0, help='answer only with 1 or 2 stop bits (default 0: any)')
-    ap.add_argument('--canopen', action='store_true', help='serve the 301/402 object tables (H90_07..H90_22) from T50/T51')
+    ap.add_argument('--canopen', action='store_true', help='serve the 301/402 object tables (H90_07..H90_22) from T50/T51 (their values always show in the bus-monitor parameters H17_13..)')
     ap.add_argument('--alarm', type=lambda x: int(x, 0), default=0, help='alarm code raised at start, e.g. 0x110')
     ap.add_argument('--fw-out', default=None, help='write a received firmware image to this file')
     ap.add_argument('--fast', action='store_true', help='reply at once instead of after the line time at the set baud')
