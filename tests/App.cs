@@ -24,6 +24,8 @@ namespace evvator.Tests
         App()
         {
             Environment.CurrentDirectory = Path.GetDirectoryName(typeof(App).Assembly.Location);
+            // Mono's file dialogs fall back to the desktop folder and refuse to save while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             var shown = new ManualResetEvent(false);
             var ui = new Thread(() =>
             {
