@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -100,6 +101,28 @@ namespace evvator.Tests
         public string Current(string funName)
         {
             return Do(() => Main.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id(funName)].Cells["当前值"].Value.ToString());
+        }
+
+        /// <summary>
+        /// Fills the open or save dialog a click opens (Mono's dialog is a form of its own) with a path and
+        /// presses Open/Save, as a user does.
+        /// </summary>
+        public void FileDialog(Action click, string path)
+        {
+            Do(() => Main.BeginInvoke(click));
+            Form d = null;
+            if (!WaitFor(() => (d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null))
+                throw new TimeoutException("file dialog");
+            Do(() =>
+            {
+                var all = new System.Collections.Generic.List<Control>();
+                Action<Control> walk = null;
+                walk = c => { all.Add(c); foreach (Control k in c.Controls) walk(k); };
+                walk(d);
+                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((d.AcceptButton as Button) ?? all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save")).PerformClick();
+            });
+            if (!WaitFor(() => !d.Visible)) throw new TimeoutException("file dialog stays open");
         }
 
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;

@@ -29,25 +29,7 @@ namespace evvator.Tests
             });
         }
 
-        /// <summary>
-        /// Fills the open or save dialog a click has opened (started with BeginInvoke) with a path, then OK.
-        /// </summary>
-        void FileDialog(Action click, string path)
-        {
-            app.Do(() => App.Main.BeginInvoke(click));
-            Form d = null;
-            Assert.True(app.WaitFor(() => (d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null));
-            app.Do(() =>
-            {
-                var all = new List<Control>();
-                Action<Control> walk = null;
-                walk = c => { all.Add(c); foreach (Control k in c.Controls) walk(k); };
-                walk(d);
-                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                ((d.AcceptButton as Button) ?? all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save")).PerformClick();
-            });
-            Assert.True(app.WaitFor(() => !d.Visible));
-        }
+        void FileDialog(Action click, string path) { app.FileDialog(click, path); }
 
         /// <summary>
         /// Connects and lets the first table refreshes after connecting pass, as a user waits for the grid to fill.

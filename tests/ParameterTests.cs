@@ -35,16 +35,7 @@ namespace evvator.Tests
         /// </summary>
         void ThroughFileDialog(string menu, string path)
         {
-            app.Do(() => M.BeginInvoke((Action)(() => App.Click(M, menu))));
-            Func<Form> dialog = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") && f.Visible);
-            Assert.True(app.WaitFor(() => dialog() != null, 10000));
-            app.Do(() =>
-            {
-                var controls = dialog().Controls.Cast<Control>().ToList();
-                controls.First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*.csv)")).Text = path;
-                ((Button)controls.First(c => c is Button && (c.Text == "Save" || c.Text == "Open"))).PerformClick();
-            });
-            Assert.True(app.WaitFor(() => dialog() == null, 10000));
+            app.FileDialog(() => App.Click(M, menu), path);
         }
 
         static string Temp() { return Path.Combine(Path.GetTempPath(), "evvator-param-" + Guid.NewGuid().ToString("N") + ".csv"); }
