@@ -94,7 +94,9 @@ namespace evvator { public partial class Form主窗体 : Form {
         }
         private void Form1_FormClosing(object sender, FormClosingEventArgs e) {
             // Cancel the workers, then force the process to end, so a worker still blocked in a
-            // serial read cannot keep it alive.
+            // serial read cannot keep it alive. The handler runs once: Mono's Application.Exit raises
+            // FormClosing again.
+            FormClosing -= Form1_FormClosing;
             F.backgroundWorker1.CancelAsync(); F.backgroundWorker2.CancelAsync();  timer1.Dispose(); Application.Exit(); Environment.Exit(Environment.ExitCode);
         }
         private void Form1_Resize(object sender, EventArgs e) {

@@ -18,6 +18,8 @@ namespace evvator
         {
             Form主窗体.cm.SuspendBinding();//取消绑定，用于提高速度
             Form主窗体.F.Dgv_Hxx_表.ClearSelection();
+            // The current row cannot be hidden (Mono throws): it moves to row 0, which stays shown.
+            Form主窗体.F.Dgv_Hxx_表.CurrentCell = Form主窗体.F.Dgv_Hxx_表.Rows[0].Cells[Form语言选择.Param_TB_Column_Name.状态];
             //让所有行都不显示
             for (int i = 1; i < Form主窗体.F.Dgv_Hxx_表.RowCount; i++)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -93,12 +94,15 @@ namespace evvator.Tests
         [Fact]
         public void A_group_in_the_tree_shows_only_its_parameters()
         {
+            Func<List<string>> shown = () => app.Do(() => Grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && r.Index > 0).Select(r => r.Cells["功能编号"].Value.ToString()).ToList());
             app.Do(() => M.treeView参数选择.SelectedNode = M.treeView参数选择.Nodes[4]);
-            var shown = app.Do(() => Grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && r.Index > 0).Select(r => r.Cells["功能编号"].Value.ToString()).ToList());
-            Assert.Contains("H06_04", shown);
-            Assert.All(shown, f => Assert.StartsWith("H06", f));
+            Assert.Contains("H06_04", shown());
+            Assert.All(shown(), f => Assert.StartsWith("H06", f));
+            // A click into a row of the shown group, then the next group: exactly that group's rows.
+            app.Do(() => Grid.CurrentCell = Cell("H06_04"));
             app.Do(() => M.treeView参数选择.SelectedNode = M.treeView参数选择.Nodes[0]);
-            Assert.True(app.Do(() => Cell("H00_00").OwningRow.Visible && !Cell("H06_04").OwningRow.Visible));
+            Assert.Contains("H00_00", shown());
+            Assert.All(shown(), f => Assert.StartsWith("H00", f));
         }
 
         // ---- job 7: edit and download ----
