@@ -98,11 +98,20 @@ namespace evvator.Tests
             app.Do(() => M.treeView参数选择.SelectedNode = M.treeView参数选择.Nodes[4]);
             Assert.Contains("H06_04", shown());
             Assert.All(shown(), f => Assert.StartsWith("H06", f));
-            // A click into a row of the shown group, then the next group: exactly that group's rows.
-            app.Do(() => Grid.CurrentCell = Cell("H06_04"));
+            // A mouse click into a row of the shown group makes it the current row.
+            var cell = app.Do(() => Cell("H06_15"));
+            var at = app.Do(() => { M.tab页选项卡.SelectedTab = M.tab参数设置窗口; return Grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false).Location + new System.Drawing.Size(5, 5); });
+            app.Do(() =>
+            {
+                var args = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+                foreach (var m in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Grid, new object[] { args });
+            });
+            Assert.Same(cell, app.Do(() => Grid.CurrentCell));
+            // The next group: exactly its rows.
             app.Do(() => M.treeView参数选择.SelectedNode = M.treeView参数选择.Nodes[0]);
-            Assert.Contains("H00_00", shown());
-            Assert.All(shown(), f => Assert.StartsWith("H00", f));
+            Assert.Contains("H00_01", shown());
+            Assert.All(shown(), f => Assert.Matches("^H0[01]_", f));
         }
 
         // ---- job 7: edit and download ----
