@@ -187,8 +187,9 @@ namespace evvator
                 // Error count from before the writes. If it is unchanged after the writes, the
                 // batch reports success (200, 301 or 402); if it grew, the batch reports 4.
                 uint modbus_Error_Count = G_全局变量.modbus_Error_Count;
+                var down_flag = G_全局变量.modbus_Down_Flag;
 
-                switch (G_全局变量.modbus_Down_Flag)
+                switch (down_flag)
                 {
                     case 1://参数批量写入
                         for (int i = 0; i < G_全局变量.par_hxx_send_arry.Length; i++)
@@ -247,9 +248,10 @@ namespace evvator
                     case 0:
                         break;
                 }
-                // Cleared after every case, including unknown values. A request set while this
-                // pass was writing is dropped here.
-                G_全局变量.modbus_Down_Flag = 0;
+                // Cleared after every case, including unknown values, unless a request of another
+                // type was set while this pass was writing.
+                if (G_全局变量.modbus_Down_Flag == down_flag)
+                    G_全局变量.modbus_Down_Flag = 0;
 
                 // Cycle time in milliseconds, from the tick count taken at the start of the pass.
                 G_全局变量.g_measure_time[1] = Math.Abs(Environment.TickCount) - G_全局变量.g_measure_time[0];
@@ -358,155 +360,155 @@ namespace evvator
             // Clears the pending set value in the grid for this input. Setting the flag queues one
             // 16-bit write, which the worker sends on its next pass after reading.
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_03")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_03");
             // 1 forces the input on. The matching restore button writes 0.
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDI1恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_03")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_03");
             // 0 returns the input to normal.
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDI2取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_05")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_05");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDI2恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_05")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_05");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDI3取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_07")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_07");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDI3恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_07")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_07");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDI4取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_09")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_09");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDI4恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_09")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_09");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDI5取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_11")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_11");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDI5恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H03_11")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H03_11");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDO1取反按钮_Click(object sender, EventArgs e)
         {
             // Outputs use the same pattern: 1 forces the output on and 0 restores it.
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_01")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_01");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDO1恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_01")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_01");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDO2取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_03")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_03");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDO2恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_03")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_03");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDO3取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_05")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_05");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDO3恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_05")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_05");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDO4取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_07")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_07");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDO4恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_07")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_07");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void buttonDO5取反按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_09")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_09");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         private void buttonDO5恢复按钮_Click(object sender, EventArgs e)
         {
             F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H04_09")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H04_09");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         #endregion
@@ -535,9 +537,9 @@ namespace evvator
             // becomes 1.
             write_data = (write_data + 1) > 4 ? 1 : write_data + 1;
             //下载
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H17_22");
             G_全局变量.modbus_Down_16Value[0] = (ushort)write_data;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         private void button_PDO通道减B_Click(object sender, EventArgs e)
         {
@@ -546,9 +548,9 @@ namespace evvator
             // Steps down and wraps around. For example, 2 becomes 1 and 1 becomes 4.
             write_data = (write_data - 1) < 1 ? 4 : write_data - 1;
             //下载
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H17_22");
             G_全局变量.modbus_Down_16Value[0] = (ushort)write_data;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         /// <summary>
@@ -615,10 +617,10 @@ namespace evvator
                 return;
             }
 
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H05_30");
             // Queues a write of 5 to H05_30.
             G_全局变量.modbus_Down_16Value[0] = 5;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
 
@@ -734,12 +736,12 @@ namespace evvator
             }
             // Clears the pending set value so the grid shows the value read back from the drive.
             Form主窗体.F.Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H02_00")].Cells["设置值"].Value = "";
-            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_00");
             // Only the first character of the selected item is parsed as the mode number. For
             // example, an item starting with "3" writes 3. A first character that is not a digit
             // throws here.
             G_全局变量.modbus_Down_16Value[0] = Convert.ToUInt16(comboBox_控制模式选择.Text.Substring(0, 1));
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         #endregion
     }
