@@ -145,7 +145,7 @@ namespace evvator
             this.textBox权限密码.ShortcutsEnabled = false;
             this.textBox权限密码.Size = new System.Drawing.Size(231, 28);
             this.textBox权限密码.TabIndex = 704;
-            this.textBox权限密码.Text = "123";
+            this.textBox权限密码.Text = "";
             this.textBox权限密码.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.textBox权限密码.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox权限密码_KeyPress);
             // 
