@@ -314,15 +314,16 @@ namespace evvator
                     main_step = 19;
                 }
             }
-            // Communication faults during verification go straight to idle and skip the restore in
-            // step 29. An alarm goes to 29 so the backed-up parameters are written back. Step 29
-            // itself lies outside this range and runs without these checks.
+            // A lost connection during verification goes straight to idle and skips the restore in
+            // step 29. A communication error or an alarm goes to 29 so the drive is disabled and
+            // the backed-up parameters are written back. Step 29 itself lies outside this range
+            // and runs without these checks.
             if (main_step >= 20 && main_step <= 25)
             {
                 if (get_rs485_link_count() == false)
                 {
                     label1提示框_str(Text_type.err, NewLine_type.xstr_, "检验过程中产生了通讯错误，已中止退出❌️");
-                    main_step = -1;
+                    main_step = 29;
                 }
                 if (get_rs485_com_status() == false)
                 {
@@ -1084,14 +1085,14 @@ namespace evvator
                             case 0:
                                 {
                                     // This uses the same colour rule as step 19. A stop by button
-                                    // writes no message, so the colour of the last message before
-                                    // it decides the result shown here.
+                                    // writes no message, so its stop notice is kept instead of a
+                                    // pass.
                                     if (F.label调零提示框.ForeColor == Color.Red)
                                     {
                                         F.label检验结果输出.Text = "检验结果异常❌️";
                                         F.label检验结果输出.ForeColor = Color.Red;
                                     }                                 
-                                    if (F.label调零提示框.ForeColor != Color.Red)
+                                    if (F.label调零提示框.ForeColor != Color.Red && F.label检验结果输出.Text != "主动的停止校准")
                                     {
                                         F.label检验结果输出.Text = "检验结果合格✅️";
                                         F.label检验结果输出.ForeColor = Color.Green;
