@@ -81,6 +81,12 @@ namespace evvator
             FileStream fs_fileread = new FileStream(st_openfile.FileName, FileMode.Open, FileAccess.Read);
             BinaryReader fs_read = new BinaryReader(fs_fileread);
             int total_byte_num = (int)fs_fileread.Length;
+            if (total_byte_num < 16)
+            {
+                fs_read.Close();
+                Form提示弹窗.custom_dialog_box_show(Form语言选择.Show_Head.错误, "固件文件长度不足16字节");
+                return;
+            }
             total_data_list_byte = fs_read.ReadBytes(total_byte_num).ToList();
             textBoxbin文件显示区.Text = Form固件加密.generate_file_text(total_data_list_byte);
             label文件字节总数量.Text = total_byte_num.ToString();
@@ -92,9 +98,9 @@ namespace evvator
             // Bytes 12 to 15 are read as one big-endian integer, and its decimal text is tested
             // for a leading "2025" or "2026". A match fixes the frame settings at 8 bytes per
             // frame and 25 check frames. Otherwise bytes 12-13 give the bytes per frame and bytes
-            // 14-15 the check frame count. The decimal text needs at least 4 digits, or Substring
-            // throws.
-            if (value_str.Substring(0, 4) == "2025" || value_str.Substring(0, 4) == "2026")// 2025年或2026年的固件，帧参数固定
+            // 14-15 the check frame count. Decimal text with fewer than 4 digits takes the other
+            // branch.
+            if (value_str.Length >= 4 && (value_str.Substring(0, 4) == "2025" || value_str.Substring(0, 4) == "2026"))// 2025年或2026年的固件，帧参数固定
             {
                 label单帧字节数.Text = "8";
                 label校验帧数量.Text = "25";
