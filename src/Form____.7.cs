@@ -258,6 +258,14 @@ namespace evvator
 
         private void button导出密文_Click(object sender, EventArgs e)
         {
+            if (this.binchar_array_2 == null)
+            {
+                label提示框.ForeColor = Color.Red;
+                label提示框.Text = "请先生成密文再导出";
+
+                return;
+            }
+
             SaveFileDialog ofd = new SaveFileDialog();
             ofd.DefaultExt = "bin";
             ofd.Filter = "*.bin|*.BIN";
