@@ -80,15 +80,18 @@ namespace evvator
         /// <summary>
         /// This only arms the state machine. The actual work is done by
         /// csv_auto_ImportDgv_step_process, which is called repeatedly from elsewhere. If any
-        /// column radio button is checked, the run starts at once. The panel checks below are
-        /// reached only when none is checked, and they only pick which message to show.
+        /// column radio button is checked and every enabled group has one checked, the run starts
+        /// at once. Otherwise the panel checks below only pick which message to show.
         /// </summary>
         private void button一键导入_下载_保存_Click(object sender, EventArgs e)
         {
             F.textBox文件过程显示.Text = "";
 
             //判断选择项合法性
-            if (RB1.Checked || RB2.Checked || RB3.Checked || RB4.Checked || RB5.Checked || RB6.Checked)
+            if ((RB1.Checked || RB2.Checked || RB3.Checked || RB4.Checked || RB5.Checked || RB6.Checked)
+                && (!F.panel选择Hxx_xx导入的列.Enabled || RB1.Checked || RB2.Checked)
+                && (!F.panel选择CIA301导入的列.Enabled || RB3.Checked || RB4.Checked)
+                && (!F.panel选择CIA402导入的列.Enabled || RB5.Checked || RB6.Checked))
             {
                 //允许执行
                 //配置状态机
