@@ -55,6 +55,7 @@ namespace evvator
 
         private void button一键导入_下载_保存_Click(object sender, EventArgs e)
         {
+            if (main_step > -1) return;
             F.textBox文件过程显示.Text = "";
             // A run starts if any column choice is checked, even one in a disabled panel. Stages
             // with disabled panels are skipped.
@@ -171,10 +172,11 @@ namespace evvator
                             if (!F.panel选择Hxx_xx导入的列.Enabled)
                             {
                                 main_step = 1;//跳过
+                                sub_step = -1;
                                 break;
                             }
                             // A finished stage leaves sub_step at -1, and the next stage starts
-                            // here at 0. A skipped stage leaves sub_step unchanged.
+                            // here at 0. A skipped stage also leaves sub_step at -1.
                             if (sub_step == -1) sub_step = 0;
                             switch (sub_step)
                             {
@@ -395,6 +397,7 @@ namespace evvator
                             if (!F.panel选择CIA301导入的列.Enabled)
                             {
                                 main_step = 2;//跳过
+                                sub_step = -1;
                                 break;
                             }
                             if (sub_step == -1) sub_step = 0;
@@ -554,6 +557,7 @@ namespace evvator
                             if (!F.panel选择CIA402导入的列.Enabled)
                             {
                                 main_step = 3;//跳过
+                                sub_step = -1;
                                 break;
                             }
                             if (sub_step == -1) sub_step = 0;
