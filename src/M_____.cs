@@ -307,9 +307,9 @@ namespace evvator
                                 // 131073 and order 0 gives 0x00010002 = 65538. Any other order
                                 // value leaves the cell empty but still consumes two words.
                                 if (G_全局变量.rs485_com_word_seq[0] == 1)
-                                    str = (Convert.ToUInt32((read_arry[i + 1] << 16) | read_arry[i])).ToString();
+                                    str = (Convert.ToUInt32(((UInt32)read_arry[i + 1] << 16) | read_arry[i])).ToString();
                                 if (G_全局变量.rs485_com_word_seq[0] == 0)
-                                    str = (Convert.ToUInt32((read_arry[i] << 16) | read_arry[i + 1])).ToString();
+                                    str = (Convert.ToUInt32(((UInt32)read_arry[i] << 16) | read_arry[i + 1])).ToString();
 
                                 break;
                             case "Int32":
@@ -1749,7 +1749,7 @@ namespace evvator
                     st3 = "Profinet";
                 }
 
-                if (parmName != O_数据表库.sql_Bus_Mux_Param_Table.Rows[0][st1].ToString())
+                if (st1 != "" && parmName != O_数据表库.sql_Bus_Mux_Param_Table.Rows[0][st1].ToString())
                 {
                     for (int j = 0; j < O_数据表库.sql_Bus_Mux_Param_Table.Rows.Count; j++)
                     {
