@@ -119,8 +119,8 @@ namespace evvator
                         string tempStr = dgv.Rows[j].Cells[c].Value.ToString();
                         tempStr = tempStr.Replace("\"", "\"\"");//过滤特殊字符
                         // Values holding a comma, quote or line break are wrapped in quotes with
-                        // inner quotes doubled. The import methods split on every comma and do not
-                        // read quotes, so such a value comes back as extra fields.
+                        // inner quotes doubled. The import methods read a quoted value with a
+                        // comma or quote back as one field.
                         if(tempStr.Contains(',') || tempStr.Contains('"') || tempStr.Contains('\r') || tempStr.Contains('\n'))//含逗号 引号 换行符的需要放到引号中
                             tempStr = string.Format("\"{0}\"", tempStr);
                         if (dgv.Name == "Dgv_301C表" || dgv.Name == "Dgv_402C表")
@@ -249,10 +249,10 @@ namespace evvator
                 {
                     if (strLine != "")
                     {
-                        // Fields are split on every comma with no quote handling. A line with more
-                        // fields than the header throws, and this ends the import through the
-                        // catch.
-                        string[] aryLine = strLine.Split(',');
+                        // Fields are split on commas outside quotes, and quoted fields are
+                        // unwrapped. A line with more fields than the header throws, and this ends
+                        // the import through the catch.
+                        string[] aryLine = SplitCsvLine(strLine);
                         int tableColumn = aryLine.Length;//获取csv列数
                         //创建列
                         if (!isCsvHeadOk)
@@ -467,7 +467,7 @@ namespace evvator
                 {
                     if (strLine != "")
                     {
-                        string[] aryLine = strLine.Split(',');
+                        string[] aryLine = SplitCsvLine(strLine);
                         int tableColumn = aryLine.Length;//获取csv列数
                         //创建列
                         if (!isCsvHeadOk)
@@ -642,7 +642,7 @@ namespace evvator
                     Environment.Exit(Environment.ExitCode);
                     return;
                 }
-            if(FileIsUsed(vhw_file_path) == 2)
+            if(FileIsUsed(vhw_file_path, FileAccess.Read) == 2)
                 if (MessageBox.Show("厂家CSV文件被其它应用占用(The manufacturer CSV file is being used by another application)", "错误(ERROR)", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                 {
                     Application.Exit();
@@ -714,7 +714,7 @@ namespace evvator
         /// </summary>
         /// <param name="fileFullName">文件绝对路径</param>
         /// <returns>0表示正常，1表示文件不存在，2表示文件正在被使用或打开</returns>
-        public static int FileIsUsed(string fileFullName)
+        public static int FileIsUsed(string fileFullName, FileAccess access = FileAccess.ReadWrite)
         {
             int result = 0;
 
@@ -733,7 +733,7 @@ namespace evvator
 
                     // FileShare.None fails if any other handle is open. The probe handle is closed
                     // in finally, so the caller can reopen the file.
-                    fileStream = System.IO.File.Open(fileFullName, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+                    fileStream = System.IO.File.Open(fileFullName, FileMode.Open, access, FileShare.None);
 
                     result = 0;
 
@@ -757,6 +757,46 @@ namespace evvator
 
             }
             return result;
+        }
+        /// <summary>
+        /// Splits one CSV line on commas outside quotes. Quotes are removed and doubled quotes
+        /// inside a quoted part become one quote.
+        /// </summary>
+        private static string[] SplitCsvLine(string line)
+        {
+            var fields = new System.Collections.Generic.List<string>();
+            var sb = new StringBuilder();
+            bool inQuotes = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char ch = line[i];
+                if (inQuotes)
+                {
+                    if (ch == '"')
+                    {
+                        if (i + 1 < line.Length && line[i + 1] == '"')
+                        {
+                            sb.Append('"');
+                            i++;
+                        }
+                        else
+                            inQuotes = false;
+                    }
+                    else
+                        sb.Append(ch);
+                }
+                else if (ch == '"')
+                    inQuotes = true;
+                else if (ch == ',')
+                {
+                    fields.Add(sb.ToString());
+                    sb.Clear();
+                }
+                else
+                    sb.Append(ch);
+            }
+            fields.Add(sb.ToString());
+            return fields.ToArray();
         }
     }
 }
