@@ -16,8 +16,8 @@ namespace evvator
                 return;
             }
 
-            Int16 w_value = Convert.ToInt16(textBox_海康速度输入.Text);
-            if ((w_value < -6000) || (w_value > 6000))
+            Int16 w_value;
+            if (!Int16.TryParse(textBox_海康速度输入.Text, out w_value) || (w_value < -6000) || (w_value > 6000))
             {
                 Form提示弹窗.custom_dialog_box_show(Form语言选择.Show_Head.错误, "速度值输入超过±6000");
                 return;
