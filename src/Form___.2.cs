@@ -58,29 +58,29 @@ namespace evvator
             // A write is only queued here, as function code 16, an address and the first word. The
             // background communication loop is expected to pick it up. A second click before it is
             // sent overwrites the queued request.
-            G_全局变量.modbus_Down_Flag = 16;
             // All three save items write to the same parameter, H0C_13. Only the value written
             // tells which table is saved.
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         //菜单：保存CIA_301参数至EEPROM
         private void menu保存CIA_301参数_Click(object sender, EventArgs e)
         {
             dgv_EndEdit();
 
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
             G_全局变量.modbus_Down_16Value[0] = 2;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         //菜单：保存CIA_402参数至EEPROM
         private void menu保存CIA_402参数_Click(object sender, EventArgs e)
         {
             dgv_EndEdit();
 
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
             G_全局变量.modbus_Down_16Value[0] = 3;
+            G_全局变量.modbus_Down_Flag = 16;
         }
 
         //菜单：恢复用户基础参数
@@ -93,11 +93,11 @@ namespace evvator
             else
             {
                 dgv_EndEdit();
-                G_全局变量.modbus_Down_Flag = 16;
                 // Restore and fault-record clearing share parameter H02_31 and differ only in the
                 // value written. Restore is refused while the motor is enabled.
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
                 G_全局变量.modbus_Down_16Value[0] = 1;
+                G_全局变量.modbus_Down_Flag = 16;
             }
         }
         //菜单：恢复CIA_301参数
@@ -110,9 +110,9 @@ namespace evvator
             else
             {
                 dgv_EndEdit();
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
                 G_全局变量.modbus_Down_16Value[0] = 6;
+                G_全局变量.modbus_Down_Flag = 16;
             }
         }
         //菜单：恢复CIA_402参数
@@ -125,9 +125,9 @@ namespace evvator
             else
             {
                 dgv_EndEdit();
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
                 G_全局变量.modbus_Down_16Value[0] = 7;
+                G_全局变量.modbus_Down_Flag = 16;
             }
         }
 
@@ -281,25 +281,25 @@ namespace evvator
         private void menu生效内部使能_Click(object sender, EventArgs e)
         {
             dgv_EndEdit();
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         //菜单：解除内部使能
         private void menu解除内部使能_Click(object sender, EventArgs e)
         {
             dgv_EndEdit();
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
             G_全局变量.modbus_Down_16Value[0] = 0;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         //菜单：故障报警复位
         private void menu故障报警复位_Click(object sender, EventArgs e)
         {
             dgv_EndEdit();
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_01");
             G_全局变量.modbus_Down_16Value[0] = 1;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         //菜单：软件重启复位
         private void menu软件重启复位_Click(object sender, EventArgs e)
@@ -318,18 +318,18 @@ namespace evvator
             }
             else
             {
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_00");
                 G_全局变量.modbus_Down_16Value[0] = 1;
+                G_全局变量.modbus_Down_Flag = 16;
             }
         }
         //菜单：故障记录清除
         private void menu故障记录清除_Click(object sender, EventArgs e)
         {
             dgv_EndEdit();
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
             G_全局变量.modbus_Down_16Value[0] = 2;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         //菜单：普通模式位置标零
         private void menu普通模式位置标零_Click(object sender, EventArgs e)
@@ -345,9 +345,9 @@ namespace evvator
             }
             else
             {
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H05_30");
                 G_全局变量.modbus_Down_16Value[0] = 6;
+                G_全局变量.modbus_Down_Flag = 16;
             }
         }
 

@@ -401,7 +401,6 @@ namespace evvator
         {
             // Setting a flag and an address queues the write. The actual transmission is done
             // elsewhere, so nothing is sent by this call itself.
-            G_全局变量.modbus_Down_Flag = 32;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H00_28");
             // Word order follows the link setting: 1 puts the low word first, 0 puts the high word
             // first. Any other value leaves the 32-bit buffer unchanged. For example, 0x00012345
@@ -416,6 +415,7 @@ namespace evvator
                 G_全局变量.modbus_Down_32Value[1] = (UInt16)((UInt32)zero_value & 0x0000FFFF);
                 G_全局变量.modbus_Down_32Value[0] = (UInt16)(((UInt32)zero_value & 0xFFFF0000) >> 16);
             }
+            G_全局变量.modbus_Down_Flag = 32;
         }
         /// <summary>
         /// Returns "???" when the table cell is not an integer, so callers can show it directly.
@@ -431,9 +431,9 @@ namespace evvator
         }
         static private void pword_code_only_write(UInt16 pword)
         {
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_30");
             G_全局变量.modbus_Down_16Value[0] = pword;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         static private bool pword_code_check_read(UInt16 pword) 
         {
@@ -445,9 +445,9 @@ namespace evvator
         }
         static private void adjust_code_only_write(UInt16 code) 
         {
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H00_08");
             G_全局变量.modbus_Down_16Value[0] = code;
+            G_全局变量.modbus_Down_Flag = 16;
         }
         static private bool adjust_code_check_read(UInt16 code) 
         {

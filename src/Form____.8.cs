@@ -876,11 +876,9 @@ namespace evvator
                 return;
             }
 
-            // The flag is set before the address and value are filled in. The write is picked up
-            // only by other code, and the order here follows that code's polling.
-            G_全局变量.modbus_Down_Flag = 16;
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_00");
             G_全局变量.modbus_Down_16Value[0] = 1; //系统重启命令
+            G_全局变量.modbus_Down_Flag = 16;
         }
     }
 }

@@ -29,19 +29,19 @@ namespace evvator
             if (w_value < 0)
             {
                 // 写入值为负数需要转为16位的二进制补码
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H06_03");
                 // Stores the value as a 16-bit two's-complement register word. For example, -1500
                 // + 65536 = 64036 (0xFA24), and the drive reads that back as -1500.
                 // Convert.ToUInt16 throws for values outside 0..65535, so only negative values get
                 // the offset.
                 G_全局变量.modbus_Down_16Value[0] = Convert.ToUInt16(w_value + 65536);
+                G_全局变量.modbus_Down_Flag = 16;
             }
             else
             {
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H06_03");
                 G_全局变量.modbus_Down_16Value[0] = Convert.ToUInt16(w_value);
+                G_全局变量.modbus_Down_Flag = 16;
             }
         }
 
@@ -73,16 +73,16 @@ namespace evvator
             if (Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H17_00")].Cells["当前值"].Value.ToString() != "1")
             {
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H32_01")].Cells["设置值"].Value = "";
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
                 G_全局变量.modbus_Down_16Value[0] = 1;
+                G_全局变量.modbus_Down_Flag = 16;
             }
             else
             {
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H17_01")].Cells["设置值"].Value = "";
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H17_01");
                 G_全局变量.modbus_Down_16Value[0] = 1;
+                G_全局变量.modbus_Down_Flag = 16;
             }
 
             // Locks the mode, speed and write controls while the motor runs, so the set value used
@@ -109,16 +109,16 @@ namespace evvator
             if (Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H17_00")].Cells[Form语言选择.Param_TB_Column_Name.当前值].Value.ToString() != "1")
             {
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H32_01")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
                 G_全局变量.modbus_Down_16Value[0] = 0;
+                G_全局变量.modbus_Down_Flag = 16;
             }
             else
             {
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H17_01")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
-                G_全局变量.modbus_Down_Flag = 16;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H17_01");
                 G_全局变量.modbus_Down_16Value[0] = 0;
+                G_全局变量.modbus_Down_Flag = 16;
             }
 
             button_海康电机使能运行.Enabled = true;
