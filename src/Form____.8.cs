@@ -85,6 +85,7 @@ namespace evvator
         /// </summary>
         private void button一键导入_下载_保存_Click(object sender, EventArgs e)
         {
+            if (main_step > -1) return;
             F.textBox文件过程显示.Text = "";
 
             //判断选择项合法性
@@ -212,6 +213,7 @@ namespace evvator
                         if (F.panel选择Hxx_xx导入的列.Enabled == false)
                         {
                             main_step = 1;
+                            sub_step = -1;
                             break;
                         }
                         // A sub_step of -1 marks "finished the previous group", and it is
@@ -435,6 +437,7 @@ namespace evvator
                         if (F.panel选择CIA301导入的列.Enabled == false)
                         {
                             main_step = 2;
+                            sub_step = -1;
                             break;
                         }
                         if (sub_step == -1)
@@ -591,6 +594,7 @@ namespace evvator
                         if (F.panel选择CIA402导入的列.Enabled == false)
                         {
                             main_step = 3;
+                            sub_step = -1;
                             break;
 
                         }
