@@ -923,21 +923,18 @@ namespace evvator
             for (int i = 0; i < Form主窗体.F.Dgv_Hxx_表.Rows.Count; i++)
             {
                 Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.当前值].Value = "-";
-                // In the Hxx table, editability follows the set-value text exactly as in the
-                // online state.
+                // Editability follows the set-value text exactly as in the online state.
                 Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.设置值].ReadOnly = Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value.ToString() == "---" ? true : false;
 
                 if (i < Form主窗体.F.Dgv_301C表.Rows.Count)
                 {
                     Form主窗体.F.Dgv_301C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.当前值].Value = "-";
-                    // In both CANopen tables, editability is decided from the access-type cell's
-                    // text in this state. That cell must hold a non-null value in every row.
-                    Form主窗体.F.Dgv_301C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].ReadOnly = Form主窗体.F.Dgv_301C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.访问类型].Value.ToString() == "---" ? true : false;
+                    Form主窗体.F.Dgv_301C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].ReadOnly = Form主窗体.F.Dgv_301C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value.ToString() == "---" ? true : false;
                 }
                 if (i < Form主窗体.F.Dgv_402C表.Rows.Count)
                 {
                     Form主窗体.F.Dgv_402C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.当前值].Value = "-";
-                    Form主窗体.F.Dgv_402C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].ReadOnly = Form主窗体.F.Dgv_402C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.访问类型].Value.ToString() == "---" ? true : false;
+                    Form主窗体.F.Dgv_402C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].ReadOnly = Form主窗体.F.Dgv_402C表.Rows[i].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.设置值].Value.ToString() == "---" ? true : false;
                 }
             }
 
