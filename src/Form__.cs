@@ -629,9 +629,9 @@ namespace evvator
         #region //参数下载子页
         private void button下载导入的参数_Click(object sender, EventArgs e)
         {
-            // The station must be an unsigned number and not empty or 0. The upper limit is not
-            // checked here.
-            if (!O_Fun.IsUnsign(textBox观道设置电机站号输入.Text) || textBox观道设置电机站号输入.Text == "" || textBox观道设置电机站号输入.Text == "0")
+            // The station must be an unsigned number, not empty or 0, and fit an Int16. No lower
+            // upper limit is checked here.
+            if (!O_Fun.IsUnsign(textBox观道设置电机站号输入.Text) || textBox观道设置电机站号输入.Text == "" || textBox观道设置电机站号输入.Text == "0" || !Int16.TryParse(textBox观道设置电机站号输入.Text, out _))
             {
                 Form提示弹窗.custom_dialog_box_show(Form语言选择.Show_Head.错误, Form语言选择.Show_Text.站号设置非合法数值);
                 return;
@@ -696,7 +696,7 @@ namespace evvator
             {
                 // The station is checked only when the second step is on. Otherwise H0C_00 is left
                 // unchanged.
-                if (!O_Fun.IsUnsign(textBox_海康设置电机站号输入.Text) || textBox_海康设置电机站号输入.Text == "" || textBox_海康设置电机站号输入.Text == "0")
+                if (!O_Fun.IsUnsign(textBox_海康设置电机站号输入.Text) || textBox_海康设置电机站号输入.Text == "" || textBox_海康设置电机站号输入.Text == "0" || !Int16.TryParse(textBox_海康设置电机站号输入.Text, out _))
                 {
                     Form提示弹窗.custom_dialog_box_show(Form语言选择.Show_Head.错误, Form语言选择.Show_Text.站号设置非合法数值);
                     return;
