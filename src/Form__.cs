@@ -191,7 +191,7 @@ namespace evvator
 
                 switch (down_flag)
                 {
-                    case 1://参数批量写入
+                    case (int)G_全局变量.modbus_Down_list.参数批量写入://参数批量写入
                         for (int i = 0; i < G_全局变量.par_hxx_send_arry.Length; i++)
                         {
                             // Percent i+1 with state 3 moves the download progress bar one step

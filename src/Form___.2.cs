@@ -62,7 +62,7 @@ namespace evvator
             // tells which table is saved.
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
             G_全局变量.modbus_Down_16Value[0] = 1;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         //菜单：保存CIA_301参数至EEPROM
         private void menu保存CIA_301参数_Click(object sender, EventArgs e)
@@ -71,7 +71,7 @@ namespace evvator
 
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
             G_全局变量.modbus_Down_16Value[0] = 2;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         //菜单：保存CIA_402参数至EEPROM
         private void menu保存CIA_402参数_Click(object sender, EventArgs e)
@@ -80,7 +80,7 @@ namespace evvator
 
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
             G_全局变量.modbus_Down_16Value[0] = 3;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
 
         //菜单：恢复用户基础参数
@@ -97,7 +97,7 @@ namespace evvator
                 // value written. Restore is refused while the motor is enabled.
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
                 G_全局变量.modbus_Down_16Value[0] = 1;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
         }
         //菜单：恢复CIA_301参数
@@ -112,7 +112,7 @@ namespace evvator
                 dgv_EndEdit();
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
                 G_全局变量.modbus_Down_16Value[0] = 6;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
         }
         //菜单：恢复CIA_402参数
@@ -127,7 +127,7 @@ namespace evvator
                 dgv_EndEdit();
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
                 G_全局变量.modbus_Down_16Value[0] = 7;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
         }
 
@@ -283,7 +283,7 @@ namespace evvator
             dgv_EndEdit();
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
             G_全局变量.modbus_Down_16Value[0] = 1;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         //菜单：解除内部使能
         private void menu解除内部使能_Click(object sender, EventArgs e)
@@ -291,7 +291,7 @@ namespace evvator
             dgv_EndEdit();
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
             G_全局变量.modbus_Down_16Value[0] = 0;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         //菜单：故障报警复位
         private void menu故障报警复位_Click(object sender, EventArgs e)
@@ -299,7 +299,7 @@ namespace evvator
             dgv_EndEdit();
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_01");
             G_全局变量.modbus_Down_16Value[0] = 1;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         //菜单：软件重启复位
         private void menu软件重启复位_Click(object sender, EventArgs e)
@@ -320,7 +320,7 @@ namespace evvator
             {
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_00");
                 G_全局变量.modbus_Down_16Value[0] = 1;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
         }
         //菜单：故障记录清除
@@ -329,7 +329,7 @@ namespace evvator
             dgv_EndEdit();
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_31");
             G_全局变量.modbus_Down_16Value[0] = 2;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         //菜单：普通模式位置标零
         private void menu普通模式位置标零_Click(object sender, EventArgs e)
@@ -347,7 +347,7 @@ namespace evvator
             {
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H05_30");
                 G_全局变量.modbus_Down_16Value[0] = 6;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
         }
 

@@ -415,7 +415,7 @@ namespace evvator
                 G_全局变量.modbus_Down_32Value[1] = (UInt16)((UInt32)zero_value & 0x0000FFFF);
                 G_全局变量.modbus_Down_32Value[0] = (UInt16)(((UInt32)zero_value & 0xFFFF0000) >> 16);
             }
-            G_全局变量.modbus_Down_Flag = 32;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个32位数据;
         }
         /// <summary>
         /// Returns "???" when the table cell is not an integer, so callers can show it directly.
@@ -433,7 +433,7 @@ namespace evvator
         {
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H02_30");
             G_全局变量.modbus_Down_16Value[0] = pword;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         static private bool pword_code_check_read(UInt16 pword) 
         {
@@ -447,7 +447,7 @@ namespace evvator
         {
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H00_08");
             G_全局变量.modbus_Down_16Value[0] = code;
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
         static private bool adjust_code_check_read(UInt16 code) 
         {

@@ -378,7 +378,7 @@ namespace evvator
                                     label提示框_str(Text_type.ing, NewLine_type.str_, "正在执行参数下载操作");
                                     dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                     //-执行oxff下载
-                                    G_全局变量.modbus_Down_Flag = 1;
+                                    G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.参数批量写入;
                                     
                                     sub_step++;
 
@@ -405,7 +405,7 @@ namespace evvator
                                     G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
                                     G_全局变量.modbus_Down_16Value[0] = 1; //下载写入的模式参数名。
                                     //执行modbus写16H下载
-                                    G_全局变量.modbus_Down_Flag = 16;
+                                    G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
 
                                     dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                     sub_step++;
@@ -537,7 +537,7 @@ namespace evvator
 
                                     dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                     //-执行oxff下载
-                                    G_全局变量.modbus_Down_Flag = 301;
+                                    G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.canopen_obj_301;
 
                                     sub_step++;
 
@@ -564,7 +564,7 @@ namespace evvator
                                     G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
                                     G_全局变量.modbus_Down_16Value[0] = 2; //下载写入的模式参数名。
                                     //执行modbus写16H下载
-                                    G_全局变量.modbus_Down_Flag = 16;
+                                    G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
 
                                     dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                     sub_step++;
@@ -692,7 +692,7 @@ namespace evvator
                                     label提示框_str(Text_type.ing, NewLine_type.str_, "正在执行参数下载操作");
                                     dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                     //-执行oxff下载
-                                    G_全局变量.modbus_Down_Flag = 402;
+                                    G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.canopen_obj_402;
 
                                     sub_step++;
 
@@ -716,7 +716,7 @@ namespace evvator
                                     G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
                                     G_全局变量.modbus_Down_16Value[0] = 3; //下载写入的模式参数名。
                                     //执行modbus写16H下载
-                                    G_全局变量.modbus_Down_Flag = 16;
+                                    G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
 
                                     dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                     sub_step++;
@@ -882,7 +882,7 @@ namespace evvator
 
             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_00");
             G_全局变量.modbus_Down_16Value[0] = 1; //系统重启命令
-            G_全局变量.modbus_Down_Flag = 16;
+            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
         }
     }
 }

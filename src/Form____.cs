@@ -327,7 +327,7 @@ namespace evvator
                                             label提示框_str(Form快速导入.Text_type.ing, Form快速导入.NewLine_type.str_, "正在执行参数下载操作");
                                             dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                             //执行参数下载操作
-                                            G_全局变量.modbus_Down_Flag = 1;
+                                            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.参数批量写入;
                                             sub_step++;
                                         }
                                     }
@@ -355,7 +355,7 @@ namespace evvator
                                             // Value 1 at H0C_13 saves Hxx parameters. The CANopen
                                             // stages write 2 and 3 to the same address.
                                             G_全局变量.modbus_Down_16Value[0] = 1;//写入1保存参数
-                                            G_全局变量.modbus_Down_Flag = 16;
+                                            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
                                             dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                             sub_step++;
                                         }
@@ -494,7 +494,7 @@ namespace evvator
                                             label提示框_str(Form快速导入.Text_type.ing, Form快速导入.NewLine_type.str_, "正在执行参数下载操作");
                                             dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                             //执行参数下载操作
-                                            G_全局变量.modbus_Down_Flag = 301;
+                                            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.canopen_obj_301;
                                             sub_step++;
                                         }
                                     }
@@ -523,7 +523,7 @@ namespace evvator
                                             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
                                             // Value 2 at H0C_13 saves CIA301 objects.
                                             G_全局变量.modbus_Down_16Value[0] = 2;//写入2保存CIA301参数
-                                            G_全局变量.modbus_Down_Flag = 16;
+                                            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
                                             dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                             sub_step++;
                                         }
@@ -649,7 +649,7 @@ namespace evvator
                                             label提示框_str(Form快速导入.Text_type.ing, Form快速导入.NewLine_type.str_, "正在执行参数下载操作");
                                             dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                             //执行参数下载操作
-                                            G_全局变量.modbus_Down_Flag = 402;//执行CIA402操作码402
+                                            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.canopen_obj_402;//执行CIA402操作码402
                                             sub_step++;
                                         }
                                     }
@@ -676,7 +676,7 @@ namespace evvator
                                             G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0C_13");
                                             // Value 3 at H0C_13 saves CIA402 objects.
                                             G_全局变量.modbus_Down_16Value[0] = 3;//写入3保存CIA402参数
-                                            G_全局变量.modbus_Down_Flag = 16;
+                                            G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
                                             dgv_upd_cnt_bak = dgv_upd_cnt_cur;
                                             sub_step++;
                                         }
@@ -877,7 +877,7 @@ namespace evvator
             if (G_全局变量.svo_status_is_son == false)//未使能才可系统重启
             {
                 // Code 16 with value 1 at H0D_00 requests a system restart.
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H0D_00");
                 G_全局变量.modbus_Down_16Value[0] = 1;//写入1系统重启
             }

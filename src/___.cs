@@ -35,13 +35,13 @@ namespace evvator
                 // Convert.ToUInt16 throws for values outside 0..65535, so only negative values get
                 // the offset.
                 G_全局变量.modbus_Down_16Value[0] = Convert.ToUInt16(w_value + 65536);
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
             else
             {
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H06_03");
                 G_全局变量.modbus_Down_16Value[0] = Convert.ToUInt16(w_value);
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
         }
 
@@ -75,14 +75,14 @@ namespace evvator
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H32_01")].Cells["设置值"].Value = "";
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
                 G_全局变量.modbus_Down_16Value[0] = 1;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
             else
             {
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H17_01")].Cells["设置值"].Value = "";
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H17_01");
                 G_全局变量.modbus_Down_16Value[0] = 1;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
 
             // Locks the mode, speed and write controls while the motor runs, so the set value used
@@ -111,14 +111,14 @@ namespace evvator
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H32_01")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H32_01");
                 G_全局变量.modbus_Down_16Value[0] = 0;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
             else
             {
                 Dgv_Hxx_表.Rows[O_Fun.get_xxx_id("H17_01")].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";
                 G_全局变量.modbus_Down_Addr = O_Fun.funNameToAddr("H17_01");
                 G_全局变量.modbus_Down_16Value[0] = 0;
-                G_全局变量.modbus_Down_Flag = 16;
+                G_全局变量.modbus_Down_Flag = (int)G_全局变量.modbus_Down_list.写入单个16位数据;
             }
 
             button_海康电机使能运行.Enabled = true;
