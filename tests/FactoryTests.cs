@@ -229,8 +229,12 @@ namespace evvator.Tests
                 FileDialog(() => App.Click(f, "button获取Hxx_xx文件路径"), hxx);
                 FileDialog(() => App.Click(f, "button获取CIA301文件路径"), c301);
                 FileDialog(() => App.Click(f, "button获取CIA402文件路径"), c402);
-                app.Do(() => { App.Field<RadioButton>(f, "RB1").Checked = App.Field<RadioButton>(f, "RB3").Checked = App.Field<RadioButton>(f, "RB5").Checked = true; });
+                app.Do(() => { foreach (var rb in new[] { "RB2", "RB3", "RB4", "RB5", "RB6" }) App.Field<RadioButton>(f, rb).Checked = false; App.Field<RadioButton>(f, "RB1").Checked = true; });
                 Assert.True(app.WaitFor(() => App.Field<Panel>(f, "panel选择CIA402导入的列").Enabled));
+                app.Do(() => App.Click(f, "button一键导入_下载_保存"));  // the CIA301 file has no column chosen
+                Assert.Equal("CIA301 CSV文件路径存在，但未勾选要导入的列选项！！", app.Do(() => App.Field<Label>(f, "label提示框").Text));
+                Assert.True(Form快速导入.main_step < 0);
+                app.Do(() => { App.Field<RadioButton>(f, "RB3").Checked = App.Field<RadioButton>(f, "RB5").Checked = true; });
                 app.Do(() => App.Click(f, "button一键导入_下载_保存"));
                 Assert.True(app.WaitFor(() => Form快速导入.main_step < 0 && log().Contains("全部完成"), 90000), log());
                 foreach (var t in new[] { "Hxx_xx参数", "CANopen-CIA301参数", "CANopen-CIA402参数" })
@@ -364,6 +368,11 @@ namespace evvator.Tests
                 app.Do(() => App.Click(f, "button固件更新"));
                 Assert.Equal("请先加载固件数据", Hint);
                 HideHint();
+                File.WriteAllBytes(got, new byte[10]);
+                FileDialog(() => App.Click(f, "button加载固件"), got);
+                Assert.Equal("固件文件长度不足16字节", Hint);
+                HideHint();
+                File.Delete(got);
                 FileDialog(() => App.Click(f, "button加载固件"), plain);
                 Assert.Equal("300", app.Do(() => App.Field<Label>(f, "label显示固件版本").Text));
                 app.Do(() => App.Click(f, "button固件更新"));

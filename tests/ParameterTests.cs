@@ -299,6 +299,7 @@ namespace evvator.Tests
                 {
                     Assert.True(app.Connect(drive));
                     ExportAndEdit(file, "设置值", "H06_04", "330", "H02_08", "440");
+                    File.WriteAllText(file, File.ReadAllText(file).Replace(",点动速度设定值,", ",\"点动速度设定值,rpm\","));  // as a spreadsheet writes a comma
                     ThroughFileDialog("menu将CSV文件里设置值列导进H_用户基础参数表设置值列", file);
                     Assert.True(BoxSays(Form语言选择.Show_Text.导入CSV文件列成功));
                     Assert.Equal("330", SetValue("H06_04"));
