@@ -18,7 +18,7 @@ namespace evvator
     }
 }
 
-// Form__.cs imports evvator.Properties; a namespace exists only through a type in it.
+// Form主窗体.通讯读写.cs imports evvator.Properties; a namespace exists only through a type in it.
 namespace evvator.Properties
 {
     internal static class Settings
