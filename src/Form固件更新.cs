@@ -589,7 +589,7 @@ namespace evvator
                                         0x02,                                   //2：ECU写中间帧
                                         0x01,                                   //0：正确接收下载包数据 1：接收下载包CRC校验失败 2：接收下载包Flash写失败 3：接收开始帧CRC校验失 
                                         0x00,
-                                        (byte)middle_crc_packets[data_block_count][6],(byte)middle_crc_packets[data_block_count][7],//中间帧序号
+                                        middle_crc_packets[data_block_count][6],middle_crc_packets[data_block_count][7],//中间帧序号
                                         0x00,0x00  };
                             flash_err_message = new byte[] {
                                 0x02, 0x81,
@@ -597,7 +597,7 @@ namespace evvator
                                         0x02,                                   //2：ECU写中间帧
                                         0x02,                                   //0：正确接收下载包数据 1：接收下载包CRC校验失败 2：接收下载包Flash写失败 3：接收开始帧CRC校验失 
                                         0x00,
-                                        (byte)middle_crc_packets[data_block_count][6],(byte)middle_crc_packets[data_block_count][7],//中间帧序号
+                                        middle_crc_packets[data_block_count][6],middle_crc_packets[data_block_count][7],//中间帧序号
                                         0x00,0x00  };
                             succe_ack_message = new byte[] {
                                 0x02, 0x81,
@@ -605,7 +605,7 @@ namespace evvator
                                         0x12,//12:等待应答的中间帧 2：ECU写中间帧
                                         0x02,//0：包数据校验正确，     1：接收下载包CRC校验失败 2：接收下载包Flash写失败 0：校验正确
                                         0x01,//返回状态：0：正确     1：包校验错误    2：CRC校验错误
-                                        (byte)middle_crc_packets[data_block_count][6],(byte)middle_crc_packets[data_block_count][7],//中间帧序号
+                                        middle_crc_packets[data_block_count][6],middle_crc_packets[data_block_count][7],//中间帧序号
                                         0x00,0x00  };
                             // Byte 3 is 3 for the end frame, 0x12 for a middle frame that wants an
                             // answer, and 2 for one that does not.
@@ -614,7 +614,7 @@ namespace evvator
                             // The radio choice is passed separately below.
                             succe_ack_message[3] = (byte)(g_is_end_packet ? 3 : 0x12);
 
-                            int uds_ack_state = M_串口通信.soft_upgrade_message((uint)upd_set_stu.middl_message_timeout, midd_message, succe_ack_message, true, radioButton_要应答.Checked, true);
+                            int uds_ack_state = M_串口通信.soft_upgrade_message(upd_set_stu.middl_message_timeout, midd_message, succe_ack_message, true, radioButton_要应答.Checked, true);
                             switch (uds_ack_state)
                             {
                                 case 0:

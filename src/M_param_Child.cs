@@ -358,8 +358,8 @@ namespace evvator
                             Form主窗体.F.Dgv_301C表.Rows[oldDgvRows_Index].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.出厂值].Value = Form主窗体.F.radioButton_16进制视图C.Checked ? G_全局变量.obj301C_hex_def_value[oldDgvRows_Index] : G_全局变量.obj301C_dec_def_value[oldDgvRows_Index];
                             break;
                         case "Int32":
-                            hex_data = ((Int32)data_num).ToString("X");
-                            dec_data = ((Int32)data_num).ToString();
+                            hex_data = data_num.ToString("X");
+                            dec_data = data_num.ToString();
                             O_CAN通讯.dgv_Obj301_current_hex_value.Add(hex_data);
                             O_CAN通讯.dgv_Obj301_current_dec_value.Add(dec_data);
                             Form主窗体.F.Dgv_301C表.Rows[oldDgvRows_Index].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.当前值].Value = Form主窗体.F.radioButton_16进制视图C.Checked ? hex_data : dec_data;
@@ -446,8 +446,8 @@ namespace evvator
                             Form主窗体.F.Dgv_402C表.Rows[oldDgvRows_Index].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.出厂值].Value = Form主窗体.F.radioButton_16进制视图C.Checked ? G_全局变量.obj402C_hex_def_value[oldDgvRows_Index] : G_全局变量.obj402C_dec_def_value[oldDgvRows_Index];
                             break;
                         case "Int32":
-                            hex_data = ((Int32)data_num).ToString("X");
-                            dec_data = ((Int32)data_num).ToString();
+                            hex_data = data_num.ToString("X");
+                            dec_data = data_num.ToString();
                             O_CAN通讯.dgv_Obj402_current_hex_value.Add(hex_data);
                             O_CAN通讯.dgv_Obj402_current_dec_value.Add(dec_data);
                             Form主窗体.F.Dgv_402C表.Rows[oldDgvRows_Index].Cells[Form语言选择.CanOpen_Obj_TB_Column_Name.当前值].Value = Form主窗体.F.radioButton_16进制视图C.Checked ? hex_data : dec_data;
@@ -561,9 +561,9 @@ namespace evvator
             // list is still returned.
             if (temparry1.Count == G_全局变量.obj301C_comX_Registerlength[0] + G_全局变量.obj301C_comX_Registerlength[1] + G_全局变量.obj301C_comX_Registerlength[2])
             {
-                O_CAN通讯.obj_301_tabel_data[0] = temparry1.GetRange(0, (int)G_全局变量.obj301C_comX_Registerlength[0]).ToArray();
-                O_CAN通讯.obj_301_tabel_data[1] = temparry1.GetRange((int)G_全局变量.obj301C_comX_Registerlength[0], (int)G_全局变量.obj301C_comX_Registerlength[1]).ToArray();
-                O_CAN通讯.obj_301_tabel_data[2] = temparry1.GetRange(G_全局变量.obj301C_comX_Registerlength[0] + G_全局变量.obj301C_comX_Registerlength[1], (int)G_全局变量.obj301C_comX_Registerlength[2]).ToArray();
+                O_CAN通讯.obj_301_tabel_data[0] = temparry1.GetRange(0, G_全局变量.obj301C_comX_Registerlength[0]).ToArray();
+                O_CAN通讯.obj_301_tabel_data[1] = temparry1.GetRange(G_全局变量.obj301C_comX_Registerlength[0], G_全局变量.obj301C_comX_Registerlength[1]).ToArray();
+                O_CAN通讯.obj_301_tabel_data[2] = temparry1.GetRange(G_全局变量.obj301C_comX_Registerlength[0] + G_全局变量.obj301C_comX_Registerlength[1], G_全局变量.obj301C_comX_Registerlength[2]).ToArray();
             }
             return temparry0.ToArray();
         }
@@ -605,7 +605,7 @@ namespace evvator
             // obj402C_comX_Registerlength[0].
             if (temparry1.Count == G_全局变量.obj402C_comX_Registerlength[0])
             {
-                O_CAN通讯.obj_402_tabel_data[0] = temparry1.GetRange(0, (int)G_全局变量.obj402C_comX_Registerlength[0]).ToArray();
+                O_CAN通讯.obj_402_tabel_data[0] = temparry1.GetRange(0, G_全局变量.obj402C_comX_Registerlength[0]).ToArray();
             }
 
             return temparry0.ToArray();
@@ -781,10 +781,10 @@ namespace evvator
                         switch (G_全局变量.modeName)
                         {
                             case "通讯模式":
-                                Int64 temp_value = Convert.ToInt64((string)Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value.ToString());
-                                Int64 temp_value2 = Convert.ToInt64((string)Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.当前值].Value.ToString());
-                                Int64 temp_value3 = Convert.ToInt64((string)Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.最小值].Value.ToString());
-                                Int64 temp_value4 = Convert.ToInt64((string)Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.最大值].Value.ToString());
+                                Int64 temp_value = Convert.ToInt64(Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value.ToString());
+                                Int64 temp_value2 = Convert.ToInt64(Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.当前值].Value.ToString());
+                                Int64 temp_value3 = Convert.ToInt64(Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.最小值].Value.ToString());
+                                Int64 temp_value4 = Convert.ToInt64(Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.最大值].Value.ToString());
                                 if (temp_value > temp_value4 || temp_value < temp_value3)
                                 {
                                     Form主窗体.F.Dgv_Hxx_表.Rows[i].Cells[Form语言选择.Param_TB_Column_Name.设置值].Value = "";

@@ -148,7 +148,7 @@ namespace evvator
                     // The key is the first 8 characters, e.g. "1000-00h"; a shorter selection text
                     // would make Substring throw.
                     str_text = str.Substring(0, 8);
-                    temp_id = (int)O_Fun.get_301_id(str_text);
+                    temp_id = O_Fun.get_301_id(str_text);
                     // A lookup result of 0 is also the first row, so 0 counts as a miss only when
                     // the key is not that first row's own name.
                     if((temp_id == 0) && (str_text != "1000-00h")) {
@@ -164,7 +164,7 @@ namespace evvator
                         return 0;
                     }
                     str_text = str.Substring(0, 8);
-                    temp_id = (int)O_Fun.get_402_id(str_text);
+                    temp_id = O_Fun.get_402_id(str_text);
                     if ((temp_id == 0) && (str_text != "603F-00h")) {
                         str = "";
                         break;
@@ -180,7 +180,7 @@ namespace evvator
                     // Parameter keys are 6 characters, e.g. "H00_00", which again is the one name
                     // allowed to resolve to row 0.
                     str_text = str.Substring(0, 6);
-                    temp_id = (int)O_Fun.get_xxx_id(str_text);
+                    temp_id = O_Fun.get_xxx_id(str_text);
                     if ((temp_id == 0) && (str_text != "H00_00")) {
                         str = "";
                         break;
@@ -212,7 +212,7 @@ namespace evvator
                         case "UInt16": value = UInt16.Parse(str); break;
                         case "Int32": value = Int32.Parse(str); break;
                         // Int64 is used so a UInt32 above Int32.MaxValue stays positive.
-                        case "UInt32": value = (Int64)UInt32.Parse(str); break;
+                        case "UInt32": value = UInt32.Parse(str); break;
                         }
                     }
                     else {

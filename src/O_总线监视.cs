@@ -916,7 +916,7 @@ namespace evvator
                         break;
                     case "Int32":
                         obj402B_dgv.Rows[i].Cells["当前值"].Value = Form主窗体.F.radioButton_16进制显示B.Checked
-                            ? ((int)cur_value_402B[i]).ToString("X") : ((int)cur_value_402B[i]).ToString();
+                            ? cur_value_402B[i].ToString("X") : cur_value_402B[i].ToString();
                         break;
                     case "UInt8":
                         obj402B_dgv.Rows[i].Cells["当前值"].Value = Form主窗体.F.radioButton_16进制显示B.Checked
@@ -1138,7 +1138,7 @@ namespace evvator
                             break;
                         case "Int32":
                             obj301B_dgv.Rows[i].Cells["当前值"].Value = Form主窗体.F.radioButton_16进制显示B.Checked
-                                ? ((int)cur_value_301B[i]).ToString("X") : ((int)cur_value_301B[i]).ToString();
+                                ? cur_value_301B[i].ToString("X") : cur_value_301B[i].ToString();
                             break;
                         case "UInt8":
                             obj301B_dgv.Rows[i].Cells["当前值"].Value = Form主窗体.F.radioButton_16进制显示B.Checked
@@ -1355,7 +1355,7 @@ namespace evvator
                             break;
                         case "Int32":
                             obj301B_dgv.Rows[i].Cells["当前值"].Value = Form主窗体.F.radioButton_16进制显示B.Checked
-                                ? ((int)cur_value_301B[i]).ToString("X") : ((int)cur_value_301B[i]).ToString();
+                                ? cur_value_301B[i].ToString("X") : cur_value_301B[i].ToString();
                             break;
                         case "UInt8":
                             obj301B_dgv.Rows[i].Cells["当前值"].Value = Form主窗体.F.radioButton_16进制显示B.Checked

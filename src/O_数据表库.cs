@@ -193,7 +193,7 @@ namespace evvator
             // holds the rest. For example, a count of 130 gives 21 entries per chunk, and 130 -
             // 21*5 = 25 for the last one, 130 in all.
             tmp_num1 = (ushort)(tmp_pt[0] / 6);
-            tmp_num2 = (ushort)(tmp_pt[0] - ((ushort)tmp_num1) * 5);
+            tmp_num2 = (ushort)(tmp_pt[0] - tmp_num1 * 5);
             tmp_ar = new ushort[6][];
             Form主窗体.F.label通讯连接提示.Text = Form语言选择.Language_sel == "cn" ? "建立连接中-正在解析Hxx-组用户参数表信息-编号索引" : "Connecting... Retrieving information from the Hxx - Group User Parameters table - indexData";
 
@@ -315,7 +315,7 @@ namespace evvator
             // Same six-chunk split as for the index list. For example, a count of 130 gives 21
             // entries per chunk and 25 in the last one.
             tmp_num1 = (ushort)(tmp_pt[0] / 6);
-            tmp_num2 = (ushort)(tmp_pt[0] - ((ushort)tmp_num1) * 5);
+            tmp_num2 = (ushort)(tmp_pt[0] - tmp_num1 * 5);
             tmp_ar = new ushort[6][];
             Form主窗体.F.label通讯连接提示.Text = Form语言选择.Language_sel == "cn" ? "建立连接中-正在解析Hxx-组用户参数表信息-功能编号" : "Connecting... Retrieving information from the Hxx - Group User Parameters table - FunCode";
             Application.DoEvents();
