@@ -629,7 +629,7 @@ namespace evvator
         #region //参数下载子页
         private void button下载导入的参数_Click(object sender, EventArgs e)
         {
-            // The station must be an unsigned number, not empty or 0, and fit an Int16. No lower
+            // The station must be an unsigned number, not empty or 0, and fit an Int16. No tighter
             // upper limit is checked here.
             if (!O_Fun.IsUnsign(textBox观道设置电机站号输入.Text) || textBox观道设置电机站号输入.Text == "" || textBox观道设置电机站号输入.Text == "0" || !Int16.TryParse(textBox观道设置电机站号输入.Text, out _))
             {
