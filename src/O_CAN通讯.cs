@@ -81,9 +81,8 @@ namespace evvator
                         if (lamps[k].BackColor != c) lamps[k].BackColor = c;
                     }
                 }
-                // The bus page adds the 1600 mappings to the TPDO total and the 1A00 ones to the RPDO total.
-                pdo_bytes("1600", f.label_TPDO总长度C);
-                pdo_bytes("1A00", f.label_RPDO总长度C);
+                pdo_bytes("1600", f.label_RPDO总长度C);
+                pdo_bytes("1A00", f.label_TPDO总长度C);
                 string nmt = hxx_current_value("H30_01");
                 if (long.TryParse(nmt, out v))
                     f.label_NMT网络状态C.Text = text(NMT_text, (int)(v & 0xFF), "异常状态|exceptional state");

@@ -1192,10 +1192,10 @@ namespace evvator
                 int byte_buf;
                 for (int i = 0; i < 8; i++) //累计TPDO RPDO字节数
                 {
-                    // Rows 11–18 are the first block of eight mapping entries. For example, the
-                    // factory channel 1 values 0x60400010, 0x60600008 and 0x607A0020 add 2+1+4 = 7
+                    // Rows 21–28 are the eight TPDO mapping entries (1A00…). For example, the
+                    // factory channel 1 values 0x60410010, 0x60610008 and 0x60640020 add 2+1+4 = 7
                     // bytes.
-                    byte_buf = (cur_value_301B[i + 11]) & 0xFF;
+                    byte_buf = (cur_value_301B[i + 21]) & 0xFF;
                     switch (byte_buf)
                     {
                         case 8:
@@ -1210,9 +1210,9 @@ namespace evvator
                         default:
                             break;
                     }
-                    // Rows 21–28 are the second block of eight mapping entries. They are read in
+                    // Rows 11–18 are the eight RPDO mapping entries (1600…). They are read in
                     // the same pass, so both totals come from one loop over eight slots.
-                    byte_buf = (cur_value_301B[i + 21]) & 0xFF;
+                    byte_buf = (cur_value_301B[i + 11]) & 0xFF;
                     switch (byte_buf)
                     {
                         case 8:
@@ -1402,13 +1402,13 @@ namespace evvator
                     }
                 }
                 int byte_buf;
-                // EtherCAT has ten mapping slots per direction. Rows 9–18 are the first block and
-                // rows 19–28 the second.
+                // EtherCAT has ten mapping slots per direction. Rows 19–28 are the TxPDO entries
+                // and rows 9–18 the RxPDO ones.
                 for (int i = 0; i < 10; i++) //累计TPDO RPDO字节数
                 {
                     // The size comes from the low byte only. For example, 0x60990120 adds 4 bytes
                     // and 0x60980008 adds 1.
-                    byte_buf = (cur_value_301B[i + 9]) & 0xFF;
+                    byte_buf = (cur_value_301B[i + 19]) & 0xFF;
                     switch (byte_buf)
                     {
                         case 8:
@@ -1423,7 +1423,7 @@ namespace evvator
                         default:
                             break;
                     }
-                    byte_buf = (cur_value_301B[i + 19]) & 0xFF;
+                    byte_buf = (cur_value_301B[i + 9]) & 0xFF;
                     switch (byte_buf)
                     {
                         case 8:
